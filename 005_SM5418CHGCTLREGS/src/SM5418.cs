@@ -844,7 +844,7 @@ namespace SM5418_CHG_CTL_REGS
 			// Format "0.0" with the invariant culture gives "4.5" rather than a locale form with a
 			// comma.
 			get		{return Math.Round(AICL_Threshold * 0.1 + 4.3, 3, System.MidpointRounding.AwayFromZero).ToString("0.0", CultureInfo.InvariantCulture);}
-			set		{AICL_Threshold = (byte)((Double.Parse(value, CultureInfo.InvariantCulture) - 4.3) / 0.1);}
+			set		{AICL_Threshold = (byte)Math.Round((Double.Parse(value, CultureInfo.InvariantCulture) - 4.3) / 0.1);}
 		}
 
 		public bool Auto_Stop							// _CHG_CTRL1_REG[3]	0   -> Auto-Stop Disabled	
@@ -913,7 +913,7 @@ namespace SM5418_CHG_CTL_REGS
 		{
 			get		{return Math.Round(IFast_Set * 50.0 + 100.0, 3, System.MidpointRounding.AwayFromZero);}
 			set		{if(value > 2000.0) value = 2000.0;					// value <= 2000.0
-				     IFast_Set = (byte)((value - 150.0) / 50.0);}
+				     IFast_Set = (byte)((value - 100.0) / 50.0);}
 		}
 
 		public string strIFast_Set					// IFast Set string value, 50 mA/step
@@ -988,7 +988,7 @@ namespace SM5418_CHG_CTL_REGS
 		public string strWeak_Battery_Threshold_Set			// Weak Battery Threshold Set string value
 		{
 			get		{return Math.Round(Weak_Battery_Threshold_Set * 0.05 + 3.0, 3, System.MidpointRounding.AwayFromZero).ToString("0.00", CultureInfo.InvariantCulture);}
-			set		{Weak_Battery_Threshold_Set = (byte)((Double.Parse(value, CultureInfo.InvariantCulture) - 3.0) / 0.05);}
+			set		{Weak_Battery_Threshold_Set = (byte)Math.Round((Double.Parse(value, CultureInfo.InvariantCulture) - 3.0) / 0.05);}
 		}
 
 
@@ -1096,7 +1096,7 @@ namespace SM5418_CHG_CTL_REGS
 		public string strOTG_Voltage_Set					// OTG Voltage Set string value
 		{
 			get		{return Math.Round(OTG_Voltage_Set * 0.1 + 5.0, 3, System.MidpointRounding.AwayFromZero).ToString("0.0", CultureInfo.InvariantCulture);}
-			set		{OTG_Voltage_Set = (byte)((Double.Parse(value, CultureInfo.InvariantCulture) - 5.0) / 0.1);}
+			set		{OTG_Voltage_Set = (byte)Math.Round((Double.Parse(value, CultureInfo.InvariantCulture) - 5.0) / 0.1);}
 		}
 
 		public byte IFast_Timeout_Set						// IFast Timeout Set bits [2:3]

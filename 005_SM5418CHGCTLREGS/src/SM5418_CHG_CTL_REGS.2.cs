@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using SM5418_IC_REG;
 
 namespace SM5418_CHG_CTL_REGS
 {

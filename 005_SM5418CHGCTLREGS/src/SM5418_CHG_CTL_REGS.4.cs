@@ -5,6 +5,29 @@ namespace SM5418_CHG_CTL_REGS
 {
     public partial class SM5418_CHG_CTL_REGS : UserControl
     {
+        private EventHandler al;
+        private EventHandler am;
+        private EventHandler an;
+        private EventHandler ao;
+        private EventHandler ap;
+        private EventHandler aq;
+        private EventHandler ar;
+        private EventHandler at;
+        private EventHandler au;
+        private EventHandler av;
+        private EventHandler aw;
+        private EventHandler ax;
+        private EventHandler ay;
+        private EventHandler az;
+        private EventHandler ba;
+        private EventHandler bb;
+        private EventHandler bc;
+        private EventHandler bd;
+        private EventHandler be;
+        private EventHandler bf;
+        private EventHandler bg;
+        private EventHandler bh;
+
         /// <summary>
         /// Each event stores its subscribers in its own delegate field through explicit add and
         /// remove accessors. A handler only raises an event when that field is not null, so a
@@ -340,20 +363,20 @@ namespace SM5418_CHG_CTL_REGS
         }
 
         /// <summary>
-        /// Charger_Control1_Register holds both autostop (bit 7) and AICL enable (bit 1), so each
-        /// handler must keep the other's bit; 0x7F and 0xFD each clear only their own bit.
+        /// Charger_Control1_Register holds both autostop (bit 3) and AICL enable (bit 2), so each
+        /// handler must keep the other's bit; 0xF7 and 0xFB each clear only their own bit.
         /// </summary>
         private void chbxCHG_CTL1_autostop_Click(object sender, EventArgs e)
         {
             if (chbxCHG_CTL1_autostop.Checked)
             {
-                Charger_Control1_Register |= 0x80;
+                Charger_Control1_Register |= 0x08;
             }
             else
             {
-                // For example 0x82 & 0x7F gives 0x02, which clears autostop and keeps AICL
+                // For example 0x0C & 0xF7 gives 0x04, which clears autostop and keeps AICL
                 // enabled.
-                Charger_Control1_Register &= 0x7F;
+                Charger_Control1_Register &= 0xF7;
             }
 
             if (aw != null)
@@ -366,11 +389,11 @@ namespace SM5418_CHG_CTL_REGS
         {
             if (chbxCHG_CTL1_aiclENABLE.Checked)
             {
-                Charger_Control1_Register |= 0x02;
+                Charger_Control1_Register |= 0x04;
             }
             else
             {
-                Charger_Control1_Register &= 0xFD;
+                Charger_Control1_Register &= 0xFB;
             }
 
             if (ax != null)

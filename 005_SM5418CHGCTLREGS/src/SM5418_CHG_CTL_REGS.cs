@@ -207,7 +207,7 @@ namespace SM5418_CHG_CTL_REGS
         /// Top-off current choices in mA: 12 entries from 100 to 650 in 50 mA steps.
         /// </summary>
         public string[] TOPOFF_Params = new string[] { "100", "150", "200", "250", "300", "350", "400", "450", "500", "550", "600", "650" };
-        public string[] DISLIMIT_Params = new string[] { "0.0", "2.0", "2.5", "3.0", "3.5", "4.0", "4.5", "5.0" };
+        public string[] DISLIMIT_Params = new string[] { "OFF", "2.0", "2.5", "3.0", "3.5", "4.0", "4.5", "5.0" };
         /// <summary>
         /// VSYSOK_Params is never loaded into any drop-down in this class.
         /// </summary>
@@ -215,10 +215,10 @@ namespace SM5418_CHG_CTL_REGS
         public string[] VOTG_Params = new string[] { "5.0", "5.1", "5.2" };
         public string[] AICLTH_Params = new string[] { "4.3", "4.4", "4.5", "4.6", "4.7", "4.8", "4.9" };
         /// <summary>
-        /// The entries are not in ascending order: "0.0" comes last, at index 3. Code that maps
+        /// The entries are not in ascending order: "OFF" comes last, at index 3. Code that maps
         /// between index and value has to keep that position.
         /// </summary>
-        public string[] FASTTIMER_Params = new string[] { "3.5", "4.5", "5.5", "0.0" };
+        public string[] FASTTIMER_Params = new string[] { "3.5", "4.5", "5.5", "OFF" };
         public string[] TOPOFFTIMER_Params = new string[] { "10", "20", "30", "45" };
 
         /// <summary>
@@ -679,19 +679,15 @@ namespace SM5418_CHG_CTL_REGS
                 if (value) chbxINT2statusD5.Checked = true;
             }
         }
-        /// <summary>
-        /// The getter and setter work on the IFast_Timeout flag of the model, while the box updated
-        /// is D4.
-        /// </summary>
         public bool OTG_Boost_Fail_Detect
         {
             get
             {
-                return SM5418_REGS.IFast_Timeout;
+                return SM5418_REGS.OTG_Boost_Fail_Detect;
             }
             set
             {
-                SM5418_REGS.IFast_Timeout = value;
+                SM5418_REGS.OTG_Boost_Fail_Detect = value;
                 if (value) chbxINT2statusD4.Checked = true;
             }
         }
