@@ -3,6 +3,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
+// Windows Forms under Mono keeps one connection to the display: the tests take it one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SM5418_GUI.Tests
 {
     /// <summary>Finds controls by name and works them as a user does: a click, or a pick from a list.</summary>

@@ -2175,11 +2175,11 @@ namespace SM5416_CHG_CTL_REGS
             set 
             {
                 // Only the top is clamped, and callers keep the value at or above 3.00. The
-                // quotient is truncated, not rounded: 3.12 gives 2.4, which stores code 2 and
-                // reads back 3.10.
+                // quotient is rounded to the nearest step: 3.12 gives 2.4, which stores code 2
+                // and reads back 3.10.
                 if (value > 3.75)
                     value = 3.75;
-                Weak_Battery_Threshold_Set = (byte)((value - 3) / 0.05); 
+                Weak_Battery_Threshold_Set = (byte)Math.Round((value - 3) / 0.05); 
             }
         }
 
@@ -2191,7 +2191,7 @@ namespace SM5416_CHG_CTL_REGS
         public string strWeak_Battery_Threshold_Set
         {
             get { return Math.Round(((Weak_Battery_Threshold_Set * 0.05) + 3), 3, MidpointRounding.AwayFromZero).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); }
-            set { Weak_Battery_Threshold_Set = (byte)((double.Parse(value, System.Globalization.CultureInfo.InvariantCulture) - 3) / 0.05); }
+            set { Weak_Battery_Threshold_Set = (byte)Math.Round((double.Parse(value, System.Globalization.CultureInfo.InvariantCulture) - 3) / 0.05); }
         }
 
         /// <summary>
@@ -2319,7 +2319,7 @@ namespace SM5416_CHG_CTL_REGS
 
         /// <summary>
         /// Volts = 3.70 + 0.05 × code, so code 0 is 3.70, code 10 is 4.20 and code 15 is 4.45.
-        /// Writes above 4.45 are clamped, and in-between values truncate down to the lower step.
+        /// Writes above 4.45 are clamped, and in-between values go to the nearest step.
         /// </summary>
         public double dblBattery_Voltage_Set
         {
@@ -2328,7 +2328,7 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value > 4.45)
                     value = 4.45;
-                Battery_Voltage_Set = (byte)((value - 3.7) / 0.05);
+                Battery_Voltage_Set = (byte)Math.Round((value - 3.7) / 0.05);
             }
         }
 
@@ -2338,7 +2338,7 @@ namespace SM5416_CHG_CTL_REGS
         public string strBattery_Voltage_Set
         {
             get { return Math.Round((Battery_Voltage_Set * 0.05) + 3.7, 3, MidpointRounding.AwayFromZero).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); }
-            set { Battery_Voltage_Set = (byte)((double.Parse(value, System.Globalization.CultureInfo.InvariantCulture) - 3.7) / 0.05); }
+            set { Battery_Voltage_Set = (byte)Math.Round((double.Parse(value, System.Globalization.CultureInfo.InvariantCulture) - 3.7) / 0.05); }
         }
 
 
@@ -2476,14 +2476,14 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value > 3.8)
                     value = 3.8;
-                VSYS_OK_Threshold = (byte)((value - 3.5) / 0.1);
+                VSYS_OK_Threshold = (byte)Math.Round((value - 3.5) / 0.1);
             }
         }
 
         public string strVSYS_OK_Threshold
         {
             get { return Math.Round((VSYS_OK_Threshold * 0.1) + 3.5, 3, MidpointRounding.AwayFromZero).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture); }
-            set { VSYS_OK_Threshold = (byte)((double.Parse(value, System.Globalization.CultureInfo.InvariantCulture) - 3.5) / 0.1); }
+            set { VSYS_OK_Threshold = (byte)Math.Round((double.Parse(value, System.Globalization.CultureInfo.InvariantCulture) - 3.5) / 0.1); }
         }
 
         /// <summary>
@@ -2511,14 +2511,14 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value > 5.2)
                     value = 5.2;
-                OTG_Voltage_Set = (byte)((value - 5.0) / 0.1);
+                OTG_Voltage_Set = (byte)Math.Round((value - 5.0) / 0.1);
             }
         }
 
         public string strOTG_Voltage_Set
         {
             get { return Math.Round((OTG_Voltage_Set * 0.1) + 5, 3, MidpointRounding.AwayFromZero).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture); }
-            set { OTG_Voltage_Set = (byte)((double.Parse(value, System.Globalization.CultureInfo.InvariantCulture) - 5.0) / 0.1); }
+            set { OTG_Voltage_Set = (byte)Math.Round((double.Parse(value, System.Globalization.CultureInfo.InvariantCulture) - 5.0) / 0.1); }
         }
 
         /// <summary>
@@ -2547,14 +2547,14 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value > 4.9)
                     value = 4.9;
-                AICL_Threshold = (byte)((value - 4.3) / 0.1);
+                AICL_Threshold = (byte)Math.Round((value - 4.3) / 0.1);
             }
         }
 
         public string strAICL_Threshold
         {
             get { return Math.Round((AICL_Threshold * 0.1) + 4.3, 3, MidpointRounding.AwayFromZero).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture); }
-            set { AICL_Threshold = (byte)((double.Parse(value, System.Globalization.CultureInfo.InvariantCulture) - 4.3) / 0.1); }
+            set { AICL_Threshold = (byte)Math.Round((double.Parse(value, System.Globalization.CultureInfo.InvariantCulture) - 4.3) / 0.1); }
         }
 
 

@@ -1,4 +1,3 @@
-using SMLib_HID;
 using System;
 using System.Windows.Forms;
 
@@ -8,7 +7,6 @@ public partial class SM5416_CHG_CTL_REGS : UserControl
 {
 /// <summary>
 /// Sets or clears bit 2 (value 4) of the INT3 mask and leaves the other mask bits as they are.
-/// Listeners are reached through aw rather than a named event.
 /// </summary>
 private void chbxINT3maskD2_Click(object sender, EventArgs e)
 {
@@ -26,9 +24,9 @@ SM5416_REGS.INT3_Mask_Register &= (byte)(255-4);
 
 // The register is updated before listeners run, so a handler that reads it sees the new value. A
 // null delegate means nobody subscribed.
-if (aw != null)
+if (INT3_D2_MaskBit != null)
 {
-aw(sender, e);
+INT3_D2_MaskBit(sender, e);
 }
 }
 
