@@ -277,8 +277,8 @@ namespace SM5418_GUI
                 gbxDischargeState.Enabled = true;
                 btnMakeExcel.Visible = true;
                 MyMarshalToForm("AddItemToListBox", "Charge Cycle Completed...");
-                USER_TERMINATED = false;
             }
+            USER_TERMINATED = false;
 
 
         }
@@ -750,8 +750,8 @@ namespace SM5418_GUI
 
                 btnMakeExcel2.Visible = true;
                 MyMarshalToForm("AddItemToListBox", "Discharge Cycle Completed...");
-                USER_TERMINATED = false;
             }
+            USER_TERMINATED = false;
         }
 
 

@@ -1,17 +1,124 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
 using System.Timers;
-using SM5418_Battery_System;
+using SM5418_BATTERY_SYSTEM;
 using Timer = System.Timers.Timer;
 using UsbLibrary;
+using Chart2DLib;
 
 namespace SM5418_GUI
 {
     public partial class Form1 : Form
     {
+        // USB reports: byte 0 is the report ID, byte 1 the command.
+        private byte[] OutputBuffer = new byte[65];
+        private byte[] InputBuffer = new byte[65];
+        // Set by the receive handler, which may run on another thread; the senders spin on it.
+        private volatile bool DataReady;
+
+        private byte _I2C_DEVICE_ADDRESS;
+        private int DataDestination;
+        private int TargetDevice;
+        private bool USER_TERMINATED;
+        private bool LAST_TEST_RESULT;
+        private double TEST_RESULT_DOUBLE;
+        private double TEST_LIMIT_DOUBLE;
+        public static string ScriptCommand;
+
+        // The registers 0x00 to 0x0D in the order the 0x50 and 0x8E reports carry them.
+        private readonly byte[] ALL_5418_REGS = { 0x00, 0x01, 0x02, 0x03, 0x04, 0x05, 0x06, 0x07, 0x08, 0x09, 0x0A, 0x0B, 0x0C, 0x0D };
+        // Pause after each script line, in ms.
+        private const int STEP_DELAY = 50;
+
+        // Termination voltages offered for a discharge run.
+        public string[] DISBAT_Params = { "2.500", "2.600", "2.700", "2.800", "2.900", "3.000", "3.100", "3.200", "3.300", "3.400", "3.500", "3.600" };
+
+        // Samples of a charge or discharge run: a day at one sample a second.
+        private float VBat, IBat;
+        private float[] VBAT_DATA = new float[86400];
+        private float[] IFAST_DATA = new float[86400];
+        private float[] IDISCH_DATA = new float[86400];
+        private PointF[] chargeV = new PointF[20];
+        private PointF[] chargeI = new PointF[20];
+        private DataSeries ChargeVoltage, ChargeCurrent, DischargeVoltage, DischargeCurrent;
+
+        private string _fileName = string.Empty;
+        private string _SourcefileName = string.Empty;
+        private string LogMessage;
+
+        private bool _SCRIPT_CONTINUE;
+        private bool _INT_POLLING_ENABLED;
+        private bool _INT_POLLING_LED_STATE;
+        private bool _CHARGER_LED_STATE;
+        private bool _DISCHARGE_LED_STATE;
+        private bool _RUNNING_SCRIPT;
+        private bool _LOAD_SELECTED;
+        private int _CHARGE_SAMPLE_INTERVAL;
+        private int _DISCHARGE_SAMPLE_INTERVAL;
+        private float _PLOT_INDEX;
+        private float _TOTAL_CHARGE_SAMPLES;
+        private float _TOTAL_DISCHARGE_SAMPLES;
+        private float _CHARGE_TIME;
+        private float _DISCHARGE_TIME;
+        private UInt16 _DISCHARGE_ISET;
+        private float _DISCHARGE_VTERM;
+
+        private Timer Charge_Sample_Timer;
+        private Timer Discharge_Sample_Timer;
+        private Timer BlinkTimer1;
+        private Timer BlinkTimer2;
+        private Timer BlinkTimer4;
+        private BackgroundWorker bkwGet5418Regs;
+        private BackgroundWorker bkwPlotCharger;
+        private BackgroundWorker bkwPlotDischarge;
+
+        // Hand calls from the timer and worker threads to the window's thread.
+        private delegate void MarshalToForm(string action, string formText);
+        private delegate void MarshalToScriptLog(string ScriptText);
+        private delegate void MarshalTo_5418_Regs(byte register, byte data);
+        private delegate void MarshalTo_5418_System(byte register, byte data);
+        private delegate void MarshalTo_VBUS_Meters(UInt16 volts, UInt16 amps);
+        private delegate void MarshalTo_VSYS_Meters(UInt16 volts, UInt16 amps);
+        private delegate void MarshalTo_VBAT_Meters(UInt16 volts, UInt16 amps);
+        private delegate void MarshalTo_Charger_Meters(float volts, float amps);
+        private delegate void MarshalTo_Discharge_Meters(float volts, float amps);
+        private delegate void MarshalTo_Total_Charge_Samples(float numsamples);
+        private delegate void MarshalTo_Total_Discharge_Samples(float numsamples);
+        private delegate void MarshalTo_Charge_Time(float ctime);
+        private delegate void MarshalTo_Discharge_Time(float distime);
+        private delegate void MarshalTo_PollingLED1(bool state);
+        private delegate void MarshalTo_ChargerLED(bool state);
+        private delegate void MarshalTo_DischargeLED(bool state);
+        private delegate void MarshalTo_Charge_VPlot(PointF volts);
+        private delegate void MarshalTo_Charge_IPlot(PointF amps);
+        private delegate void MarshalTo_Discharge_VPlot(PointF volts);
+        private delegate void MarshalTo_Discharge_IPlot(PointF amps);
+        private delegate void MarshalTo_ELOAD_ISet(UInt16 iset);
+        private delegate void MarshalTo_INTB(bool intb_state);
+
+        public Form1()
+        {
+            InitializeComponent();
+
+            Charge_Sample_Timer = new Timer();
+            Discharge_Sample_Timer = new Timer();
+            BlinkTimer1 = new Timer(500);
+            BlinkTimer2 = new Timer(500);
+            BlinkTimer4 = new Timer(500);
+
+            bkwGet5418Regs = new BackgroundWorker { WorkerSupportsCancellation = true };
+            bkwGet5418Regs.DoWork += Get5418Regs;
+            bkwPlotCharger = new BackgroundWorker { WorkerSupportsCancellation = true };
+            bkwPlotCharger.DoWork += PlotCharger;
+            bkwPlotCharger.RunWorkerCompleted += ChargePlotDone;
+            bkwPlotDischarge = new BackgroundWorker { WorkerSupportsCancellation = true };
+            bkwPlotDischarge.DoWork += PlotDischarge;
+            bkwPlotDischarge.RunWorkerCompleted += DischargePlotDone;
+        }
        
         //--------------------------//
         // Form load Initializations
@@ -57,25 +164,25 @@ namespace SM5418_GUI
 
             // Both VBUS current limit combo boxes are filled from the same table, so their item
             // indexes match.
-            foreach (string param in VBUSILIMIT_Params)
+            foreach (string param in SM5418_CHG_CTL_REGS.VBUSILIMIT_Params)
                 cbxVBUS_Ilimit.Items.Add(param);
 
-            foreach (string param in VBUSILIMIT_Params)
+            foreach (string param in SM5418_CHG_CTL_REGS.VBUSILIMIT_Params)
                 cbxVBUS_Ilimit2.Items.Add(param);
 
-            foreach (string param in PRECHG_Params)
+            foreach (string param in SM5418_CHG_CTL_REGS.PRECHG_Params)
                 cbxCHG_CTL1_Iprecharge.Items.Add(param);
 
-            foreach (string param in IFAST_Params)
+            foreach (string param in SM5418_CHG_CTL_REGS.IFAST_Params)
                 cbxCHG_CTL2_Ifast.Items.Add(param);
 
-            foreach (string param in BATREG_Params)
+            foreach (string param in SM5418_CHG_CTL_REGS.BATREG_Params)
                 cbxCHG_CTL3_vbatREG.Items.Add(param);
 
             foreach (string param in DISBAT_Params)
                 cbxVtermination.Items.Add(param);
 
-            foreach (string param in TOPOFF_Params)
+            foreach (string param in SM5418_CHG_CTL_REGS.TOPOFF_Params)
                 cbxCHG_CTL4_Itopoff.Items.Add(param);
 
             // Show Charge Plot

@@ -1528,8 +1528,7 @@ namespace SM5416_CHG_CTL_REGS
             // 
             // SM5416_CHG_CTL_REGS
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.panel_INT1);
             this.Controls.Add(this.panel_INT2);
             this.Controls.Add(this.panel_INT3);

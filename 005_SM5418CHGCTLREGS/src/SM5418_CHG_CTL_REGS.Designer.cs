@@ -1073,8 +1073,7 @@ namespace SM5418_CHG_CTL_REGS
             // 
             // SM5418_CHG_CTL_REGS
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.panel_INT1);
             this.Controls.Add(this.panel_INT2);
             this.Controls.Add(this.panel_INT3);

@@ -1,6 +1,7 @@
 // Example for the SM5416_CHG_CTL_REGS library: the register panel on a form, a few register values
 // loaded with Register_Write, and every event the panel raises logged with the register byte it changed.
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -20,9 +21,13 @@ namespace SM5416_CHG_CTL_REGS_Example
         {
             var panel = new SM5416_CHG_CTL_REGS.SM5416_CHG_CTL_REGS { Dock = DockStyle.Top };
             var log = new ListBox { Dock = DockStyle.Fill };
-            var form = new Form { Text = "SM5416_CHG_CTL_REGS example", Width = panel.Width + 20, Height = panel.Height + 180 };
+            var form = new Form { Text = "SM5416_CHG_CTL_REGS example", ClientSize = new Size(panel.Width, panel.Height + 150) };
+            form.SuspendLayout();
             form.Controls.Add(log);
             form.Controls.Add(panel);
+            form.AutoScaleDimensions = new SizeF(6F, 13F);
+            form.AutoScaleMode = AutoScaleMode.Font;
+            form.ResumeLayout();
 
             panel.Register_Write(0x00, 0x81);   // INT1: VBUS OVP and AICL threshold detected
             panel.Register_Write(0x06, 0x09);   // STATUS1: VBUS OK and AICL lamps lit
