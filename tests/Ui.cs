@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -24,10 +28,26 @@ namespace SM5418_GUI.Tests
             return form;
         }
 
-        static void Raise(Control control, string method)
+        static void Raise(Control control, string method, EventArgs args = null)
         {
-            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null)
-                .Invoke(control, new object[] { EventArgs.Empty });
+            args = args ?? EventArgs.Empty;
+            try
+            {
+                control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null)
+                    .Invoke(control, new object[] { args });
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        /// <summary>Types the text into a box and presses Enter.</summary>
+        public static void Type(Control root, string name, string text)
+        {
+            var box = Find<Control>(root, name);
+            box.Text = text;
+            Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
         }
 
         public static void Click(Control root, string name)
@@ -41,6 +61,77 @@ namespace SM5418_GUI.Tests
             box.SelectedIndex = box.Items.IndexOf(item);
             Assert.NotEqual(-1, box.SelectedIndex);
             Raise(box, "OnSelectionChangeCommitted");
+        }
+    
+        /// <summary>Pumps the window's messages until the condition holds, failing after the timeout.</summary>
+        public static void WaitFor(Func<bool> condition, int milliseconds = 10000)
+        {
+            var clock = Stopwatch.StartNew();
+            while (!condition())
+            {
+                Assert.True(clock.ElapsedMilliseconds < milliseconds, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public static List<string> Items(Control root, string name)
+        {
+            return Find<ListBox>(root, name).Items.Cast<object>().Select(item => item.ToString()).ToList();
+        }
+    }
+
+    /// <summary>
+    /// Answers the modal windows that open while it lives: a message box is read and closed, a
+    /// file dialog is given the next file name and accepted, any other window goes to Other.
+    /// </summary>
+    sealed class Responder : IDisposable
+    {
+        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+        readonly Queue<string> files;
+        public readonly List<string> Messages = new List<string>();
+        public Action<Form> Other;
+
+        public Responder(params string[] files)
+        {
+            this.files = new Queue<string>(files);
+            timer.Tick += (s, e) => Answer();
+            timer.Start();
+        }
+
+        void Answer()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+            {
+                var controls = All(form).ToList();
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                    controls.OfType<Button>().First().PerformClick();
+                }
+                else if (form.GetType().Name == "DialogForm")
+                {
+                    controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = files.Dequeue();
+                    controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                }
+                else
+                    Other?.Invoke(form);
+            }
+        }
+
+        static IEnumerable<Control> All(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c))
+                    yield return d;
+            }
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
         }
     }
 }
