@@ -267,7 +267,7 @@ namespace SM5418_GUI.Tests
             string script = string.Join(Environment.NewLine,
                 "// charger bring-up", "SYS_POLLING:ON", "PAUSE", "SYS_POLLING:OFF", "READ_ADC:CHAN1:4", "SET_VDAC:01:A0", "GET_VDAC",
                 "ELOAD_ISET:500", "ELOAD_SELECT:VBAT", "CSA_VBAT:SET_CAL:1234", "CSA_VBAT:GET_CAL", "VBUS_ILIMIT_SET:1000",
-                "WRITE_I2C:92:0C:33", "READ_I2C:92:0C", "DELAY:10", "LOG:VBAT:VSNS", "DEVICE_PRESENT:49",
+                "WRITE_I2C:92:0C:33", "READ_I2C:92:0C", "DISLIMIT_SET:OFF", "DELAY:10", "LOG:VBAT:VSNS", "DEVICE_PRESENT:49",
                 "TEST:VBAT:VSNS:>=:3.7", "TEST:VBAT:VSNS:<:3.7", "WRITE_I2C:92:01:02", "PAUSE", "TIMESTAMP");
             var tabs = Ui.Find<TabControl>(form, "tabMain");
             tabs.SelectedTab = tabs.TabPages["tabPage2"];
@@ -293,12 +293,13 @@ namespace SM5418_GUI.Tests
                     "Script has been saved.", "Script has been loaded.", "Active Meters ENABLED", "Script PAUSED. Press [Continue] to proceed", "Active Meters DISABLED",
                     "CHAN1 = 1.650 Volts", "VDAC = 0x01A0", "VDAC = 0x01A0", "ELOAD ISET = 500 mA", "ELOAD Connected to VBAT",
                     "VBAT CAL Set = 0x1234", "VBAT CAL = 0x1234", "VBUS ILimit = 1000 mA", "I2C WRITE: → REG[0x0C] = DATA[0x33]",
-                    "I2C READ:  ← REG[0x0C] = DATA[0x33]", "DELAY = 10msec ", "VBAT = 3.800 V", "Device is PRESENT",
+                    "I2C READ:  ← REG[0x0C] = DATA[0x33]", "Discharge Current Limit = OFF A", "DELAY = 10msec ", "VBAT = 3.800 V", "Device is PRESENT",
                     "TEST VBAT >= 3.7 Volts -> [PASS]", "TEST VBAT < 3.7 Volts -> [FAIL]", "I2C WRITE: → REG[0x01] = DATA[0x02]",
                     "Script PAUSED. Press [Continue] to proceed", "** INTB ASSERTED LOW - Charge Cycle Completed", "Script Run Complete", "",
                 }, scriptLog.Where(line => !line.StartsWith("Date: ") && !line.StartsWith("Script File Used") && !line.StartsWith("[Time: ")));
                 Assert.StartsWith("[Time: ", scriptLog[scriptLog.Length - 3]);
                 Assert.Equal(0x12, board.Registers[0x08]);
+                Assert.Equal(0x00, board.Registers[0x0C]);
                 Assert.Equal(615, board.ELoadDac);
 
                 Ui.Click(form, "btnSaveScriptLog");
@@ -320,11 +321,13 @@ namespace SM5418_GUI.Tests
                 {
                     Ui.Click(commands, "lbl_OTG_Boost_ON");
                     Ui.Pick(commands, "cbxVBUSilimit", "1000");
+                    Ui.Pick(commands, "cbxIDISCHARGEcurrent", "OFF");
                     Ui.Click(commands, "btnDone");
                 };
                 Ui.Click(form, "btnCommands");
             }
-            Assert.Equal("TIMESTAMP" + Environment.NewLine + "VOTG_EN:ON" + Environment.NewLine + "VBUS_ILIMIT_SET:1000" + Environment.NewLine,
+            Assert.Equal("TIMESTAMP" + Environment.NewLine + "VOTG_EN:ON" + Environment.NewLine + "VBUS_ILIMIT_SET:1000" + Environment.NewLine
+                + "DISLIMIT_SET:OFF" + Environment.NewLine,
                 Ui.Find<TextBox>(form, "tbxScript").Text);
         }
 

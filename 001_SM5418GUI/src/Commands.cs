@@ -29,14 +29,14 @@ namespace SM5418_GUI
     public string[] BATREG_Params = {"4.100","4.125","4.150","4.175","4.200","4.225","4.250","4.275","4.300","4.325","4.350","4.375",
                                      "4.400","4.425","4.450","4.475"};
     public string[] TOPOFF_Params = {"100","150","200","250","300","350","400","450","500","550","600","650"};
-    public string[] DISLIMIT_Params = {"0.0","2.0","2.5","3.0","3.5","4.0","4.5","5.0"};
+    public string[] DISLIMIT_Params = {"OFF","2.0","2.5","3.0","3.5","4.0","4.5","5.0"};
     public string[] VOTG_Params   = {"5.0","5.1","5.2"};
     public string[] AICLTH_Params = {"4.3","4.4","4.5","4.6","4.7","4.8","4.9"};
     /// <summary>
-    /// The value "0.0" comes last rather than in order. It is written into the script as
-    /// "IFAST_TO_SET:0.0" like any other value.
+    /// The value "OFF" comes last rather than in order. It is written into the script as
+    /// "IFAST_TO_SET:OFF" like any other value.
     /// </summary>
-    public string[] FASTTIMER_Params = { "3.5","4.5", "5.5", "0.0" };
+    public string[] FASTTIMER_Params = { "3.5","4.5", "5.5", "OFF" };
     public string[] TOPOFFTIMER_Params = {"10", "20", "30", "45" };
     public string[] ELOAD_Params = {"0","50","100","150","200","250","300","350","400","450","500","550","600","650","700","750","800","850","900","950","1000"};
     public string[] LOG_SOURCE_Params = {"VBUS", "VSYS", "VBAT", "SYSTEM_CONTROL", "CHARGER_CONTROL", "INT1", "INT2", "INT3"};

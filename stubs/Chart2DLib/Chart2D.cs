@@ -91,6 +91,7 @@ namespace Chart2DLib
             axis.Scale.Min = min;
             axis.Scale.Max = max;
             axis.Scale.MajorStep = tick;
+            axis.MinorTic.IsAllTics = false;
             axis.MajorGrid.IsVisible = grid;
             axis.MajorGrid.Color = C2Grid.GridColor;
             axis.MajorGrid.PenWidth = C2Grid.GridThickness;
