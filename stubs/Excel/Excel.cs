@@ -52,8 +52,9 @@ namespace Microsoft.Office.Interop.Excel
                 foreach (Worksheet sheet in Worksheets.List)
                 {
                     writer.WriteLine(sheet.Name);
-                    for (int row = 1; row <= sheet.Rows; row++)
-                        writer.WriteLine(string.Join("\t", Enumerable.Range(1, sheet.Columns).Select(column => sheet.Text(row, column))));
+                    int rows = sheet.Rows, columns = sheet.Columns;
+                    for (int row = 1; row <= rows; row++)
+                        writer.WriteLine(string.Join("\t", Enumerable.Range(1, columns).Select(column => sheet.Text(row, column))));
                     writer.WriteLine();
                 }
             }
