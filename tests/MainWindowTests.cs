@@ -227,14 +227,34 @@ namespace SM5418_GUI.Tests
             Assert.Equal(-0.5, pane.CurveList[1].Points[0].Y, 3);
         }
 
-        [Fact]
-        public void Make_Excel_after_a_discharge_run_writes_its_samples_and_parameters()
+        /// <summary>A discharge run on a battery already below the termination voltage, which ends at once.</summary>
+        void RunShortDischarge()
         {
             EnableTarget();
             board.Volts[2] = 2.9;
             board.Amps[2] = -0.25;
             Ui.Click(form, "btnDischarge");
             Ui.WaitFor(() => Log.Contains("Discharge Cycle Completed..."));
+        }
+
+        [Fact]
+        public void An_axis_limit_picked_after_a_run_shows_the_next_time_the_chart_paints()
+        {
+            RunShortDischarge();
+            var tabs = Ui.Find<TabControl>(form, "tabMain");
+            tabs.SelectedTab = tabs.TabPages["tabPage4"];
+            Ui.Pick(form, "cbxY1max2", "4.5");
+            tabs.SelectedTab = tabs.TabPages["tabPage2"];
+            tabs.SelectedTab = tabs.TabPages["tabPage4"];
+            ZedGraph.GraphPane pane = Plot("DISCHARGE_PLOT");
+            Ui.WaitFor(() => pane.YAxis.Scale.Max == 4.5);
+            Assert.Equal(2.9, pane.CurveList[0].Points[0].Y, 3);
+        }
+
+        [Fact]
+        public void Make_Excel_after_a_discharge_run_writes_its_samples_and_parameters()
+        {
+            RunShortDischarge();
 
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".xls");
             using (new Responder(file))

@@ -1,7 +1,8 @@
 // Replacement for the outside Chart2DLib chart control, which no registry serves. It keeps the
-// members the program calls and hands the drawing on to ZedGraph: each series is drawn against the
-// X axis and the Y axis, or the Y2 axis when IsY2Data, with the limits, ticks, labels, grid and
-// legend set here. Settings that ZedGraph has no use for are kept as values.
+// members the program calls and hands the drawing on to ZedGraph: each time it paints, each series
+// is drawn against the X axis and the Y axis, or the Y2 axis when IsY2Data, with the limits, ticks,
+// labels, grid and legend set here at that moment. Settings that ZedGraph has no use for are kept
+// as values.
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
@@ -13,7 +14,7 @@ namespace Chart2DLib
 {
     public class Chart2D : UserControl
     {
-        readonly ZedGraphControl graph = new ZedGraphControl { Dock = DockStyle.Fill, IsShowContextMenu = false };
+        readonly Graph graph = new Graph { Dock = DockStyle.Fill, IsShowContextMenu = false };
 
         public ChartTitle C2Title { get; } = new ChartTitle();
         public ChartLabel C2Label { get; } = new ChartLabel();
@@ -27,13 +28,14 @@ namespace Chart2DLib
 
         public Chart2D()
         {
+            graph.BeforePaint = Draw;
             Controls.Add(graph);
         }
 
-        protected override void OnLoad(System.EventArgs e)
+        protected override void OnInvalidated(InvalidateEventArgs e)
         {
-            base.OnLoad(e);
-            Draw();
+            base.OnInvalidated(e);
+            graph.Invalidate();
         }
 
         /// <summary>Redraws the chart from all of its settings and series.</summary>
@@ -80,7 +82,6 @@ namespace Chart2DLib
                 curve.Symbol.Fill = new Fill(series.SymbolStyle.FillColor);
                 curve.Symbol.Border.Color = series.SymbolStyle.BorderColor;
             }
-            graph.Invalidate();
         }
 
         void Axis(ZedGraph.Axis axis, string label, float min, float max, float tick, bool grid)
@@ -101,6 +102,18 @@ namespace Chart2DLib
         static FontSpec Spec(Font font, Color color)
         {
             return new FontSpec(font.FontFamily.Name, font.Size, color, font.Bold, font.Italic, font.Underline) { Border = { IsVisible = false }, Fill = { IsVisible = false } };
+        }
+
+        /// <summary>The ZedGraph control, brought up to date with the chart's settings just before it paints.</summary>
+        class Graph : ZedGraphControl
+        {
+            public System.Action BeforePaint;
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                BeforePaint();
+                base.OnPaint(e);
+            }
         }
     }
 
