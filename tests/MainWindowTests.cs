@@ -256,7 +256,7 @@ namespace SM5418_GUI.Tests
         {
             RunShortDischarge();
 
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".xls");
+            string file = TempFile(".xls");
             using (new Responder(file))
                 Ui.Click(form, "btnMakeExcel2");
             string[] lines = System.IO.File.ReadAllLines(file);
