@@ -95,6 +95,9 @@ namespace SM5418_GUI.Tests
         public Responder(params string[] files)
         {
             this.files = new Queue<string>(files);
+            // Mono's file dialog falls back to the Desktop when the folder it remembers is gone, and
+            // refuses every name while that folder is missing too.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             timer.Tick += (s, e) => Answer();
             timer.Start();
         }
