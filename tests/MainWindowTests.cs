@@ -129,6 +129,27 @@ namespace SM5418_GUI.Tests
         }
 
         [Fact]
+        public void A_board_that_stops_answering_ends_each_command_in_a_timeout_and_the_window_goes_on()
+        {
+            EnableTarget();
+            var tabs = Ui.Find<TabControl>(form, "tabMain");
+            tabs.SelectedTab = tabs.TabPages["tabPage2"];
+            board.Answering = false;
+            using (var responder = new Responder())
+            {
+                tabs.SelectedTab = tabs.TabPages["tabPage1"];
+                Ui.Click(Panel, "chbxINT1maskD7");
+                Assert.Equal(new[] { "I2C Connection Timeout!", "I2C Connection Timeout!" }, responder.Messages);
+            }
+
+            board.Answering = true;
+            board.Registers[0x0B] = 0x5A;
+            tabs.SelectedTab = tabs.TabPages["tabPage2"];
+            tabs.SelectedTab = tabs.TabPages["tabPage1"];
+            Assert.Equal(0x5A, Panel.Charger_Control3_Register);
+        }
+
+        [Fact]
         public void An_unmasked_interrupt_bit_on_the_board_is_reported_in_the_log()
         {
             EnableTarget();
@@ -162,6 +183,15 @@ namespace SM5418_GUI.Tests
             return int.Parse(Ui.Find<Label>(form, label).Text);
         }
 
+        /// <summary>A run the user stops, after which the next run must still end by itself.</summary>
+        void StartAndStop(string button, string plot, string clear)
+        {
+            Ui.Click(form, button);
+            Ui.Click(form, button);
+            Ui.WaitFor(() => Plot(plot).CurveList.Count == 2);
+            Ui.Click(form, clear);
+        }
+
         [Fact]
         public void Charge_cycle_needs_both_sources_then_samples_until_the_board_reports_done_and_plots_the_run()
         {
@@ -173,6 +203,7 @@ namespace SM5418_GUI.Tests
             board.Volts[0] = 5.0;
             board.Volts[2] = 3.8;
             board.Amps[2] = 0.5;
+            StartAndStop("btnCharge", "CHARGE_PLOT", "btnClearPlot");
             Ui.Pick(Ui.Find<GroupBox>(form, "gbxChargeParams"), "cbxCHG_CTL2_Ifast", "1000");
             Ui.Pick(form, "cbxY1max", "4.5");
             Ui.Click(form, "btnCharge");
@@ -212,6 +243,7 @@ namespace SM5418_GUI.Tests
 
             board.Volts[2] = 3.8;
             board.Amps[2] = -0.5;
+            StartAndStop("btnDischarge", "DISCHARGE_PLOT", "btnClearPlot2");
             Ui.Click(form, "btnDischarge");
             Assert.Equal(615, board.ELoadDac);
             Assert.Contains("Termination Voltage = 3.000 V", Log);
@@ -283,12 +315,13 @@ namespace SM5418_GUI.Tests
         {
             EnableTarget();
             board.Volts[2] = 3.8;
+            board.Amps[2] = 0.5;
             board.AdcVolts[1] = 1.65;
             string script = string.Join(Environment.NewLine,
                 "// charger bring-up", "SYS_POLLING:ON", "PAUSE", "SYS_POLLING:OFF", "READ_ADC:CHAN1:4", "SET_VDAC:01:A0", "GET_VDAC",
                 "ELOAD_ISET:500", "ELOAD_SELECT:VBAT", "CSA_VBAT:SET_CAL:1234", "CSA_VBAT:GET_CAL", "VBUS_ILIMIT_SET:1000",
                 "WRITE_I2C:92:0C:33", "READ_I2C:92:0C", "DISLIMIT_SET:OFF", "DELAY:10", "LOG:VBAT:VSNS", "DEVICE_PRESENT:49",
-                "TEST:VBAT:VSNS:>=:3.7", "TEST:VBAT:VSNS:<:3.7", "WRITE_I2C:92:01:02", "PAUSE", "TIMESTAMP");
+                "TEST:VBAT:VSNS:>=:3.7", "TEST:VBAT:VSNS:<:3.7", "TEST:VBAT:ISNS:>:400", "WRITE_I2C:92:01:02", "PAUSE", "TIMESTAMP");
             var tabs = Ui.Find<TabControl>(form, "tabMain");
             tabs.SelectedTab = tabs.TabPages["tabPage2"];
             Ui.Find<TextBox>(form, "tbxScript").Text = script;
@@ -301,8 +334,19 @@ namespace SM5418_GUI.Tests
                 Ui.Click(form, "btnScriptLoad");
                 Assert.Equal(script, Ui.Find<TextBox>(form, "tbxScript").Text);
 
+                // Continue is pressed once it has shown for two ticks, so a pause lasts long enough
+                // for the board's interrupt report to arrive in it.
                 var timer = new System.Windows.Forms.Timer { Interval = 200 };
-                timer.Tick += (s, e) => { if (Ui.Find<Button>(form, "btnScriptContinue").Visible) Ui.Click(form, "btnScriptContinue"); };
+                int shown = 0;
+                timer.Tick += (s, e) =>
+                {
+                    shown = Ui.Find<Button>(form, "btnScriptContinue").Visible ? shown + 1 : 0;
+                    if (shown == 2)
+                    {
+                        shown = 0;
+                        Ui.Click(form, "btnScriptContinue");
+                    }
+                };
                 timer.Start();
                 Ui.Click(form, "btnScriptRun");
                 timer.Dispose();
@@ -314,7 +358,7 @@ namespace SM5418_GUI.Tests
                     "CHAN1 = 1.650 Volts", "VDAC = 0x01A0", "VDAC = 0x01A0", "ELOAD ISET = 500 mA", "ELOAD Connected to VBAT",
                     "VBAT CAL Set = 0x1234", "VBAT CAL = 0x1234", "VBUS ILimit = 1000 mA", "I2C WRITE: → REG[0x0C] = DATA[0x33]",
                     "I2C READ:  ← REG[0x0C] = DATA[0x33]", "Discharge Current Limit = OFF A", "DELAY = 10msec ", "VBAT = 3.800 V", "Device is PRESENT",
-                    "TEST VBAT >= 3.7 Volts -> [PASS]", "TEST VBAT < 3.7 Volts -> [FAIL]", "I2C WRITE: → REG[0x01] = DATA[0x02]",
+                    "TEST VBAT >= 3.7 Volts -> [PASS]", "TEST VBAT < 3.7 Volts -> [FAIL]", "TEST IBAT > 400 mA -> [PASS]", "I2C WRITE: → REG[0x01] = DATA[0x02]",
                     "Script PAUSED. Press [Continue] to proceed", "** INTB ASSERTED LOW - Charge Cycle Completed", "Script Run Complete", "",
                 }, scriptLog.Where(line => !line.StartsWith("Date: ") && !line.StartsWith("Script File Used") && !line.StartsWith("[Time: ")));
                 Assert.StartsWith("[Time: ", scriptLog[scriptLog.Length - 3]);

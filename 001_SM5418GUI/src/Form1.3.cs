@@ -20,9 +20,9 @@ namespace SM5418_GUI
         //*********************** Extract Charge data to Excel file *************************
         public void ExtractChargeToExcel()
         {
+            Excel.Application xlexcel = null;
             try
             {
-                Excel.Application xlexcel;
                 Excel.Workbook xlworkbook;
                 // Creates the Excel application through its COM class id. Any failure here, such
                 // as Excel not being installed, lands in the catch below.
@@ -47,9 +47,9 @@ namespace SM5418_GUI
                     Microsoft.Office.Interop.Excel.Worksheet xlworksheet = (Excel.Worksheet)xlworkbook.Worksheets.Add();
 
                     xlworksheet.Name = "Charge Data";
-                    xlworksheet.Range["A1"].Style.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
-                    xlworksheet.Range["B1"].Style.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
-                    xlworksheet.Range["C1"].Style.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+                    xlworksheet.Range["A1"].HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+                    xlworksheet.Range["B1"].HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+                    xlworksheet.Range["C1"].HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
                     // Cells[1] is A1, so this makes the whole header row bold.
                     xlworksheet.Cells[1].EntireRow.Font.Bold = true;
                     xlworksheet.Range["A1"].Value = "SAMPLE";                //** 1st column **
@@ -123,13 +123,22 @@ namespace SM5418_GUI
                     // Passing true saves changes again to the file just chosen before the workbook
                     // closes.
                     xlworkbook.Close(true, Type.Missing, Type.Missing);
-                    xlexcel.Quit();
                 }
             }
             catch (Exception ex)
             {
                 // Any COM or file error is shown to the user as a message and is not rethrown.
                 MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                // Excel is quit after a save, a cancel or a failure alike, without asking about a
+                // workbook left unsaved, so no hidden Excel stays behind.
+                if (xlexcel != null)
+                {
+                    xlexcel.DisplayAlerts = false;
+                    xlexcel.Quit();
+                }
             }
         }
     }

@@ -14,9 +14,9 @@ namespace SM5418_GUI
         #region Excel File Charge Export
         public void ExtractDischargeToExcel()
         {
+            Excel.Application oXL = null;
             try
             {
-                Excel.Application oXL;
                 Excel._Workbook oWB;
                 Excel._Worksheet oSheet_SAMPLE;
 
@@ -45,9 +45,9 @@ namespace SM5418_GUI
                     oSheet_SAMPLE = (Excel._Worksheet)oWB.Worksheets.Add(System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
                     oSheet_SAMPLE.Name = "Discharge Data";
 
-                    oSheet_SAMPLE.get_Range("A1", System.Reflection.Missing.Value).Style.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
-                    oSheet_SAMPLE.get_Range("B1", System.Reflection.Missing.Value).Style.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
-                    oSheet_SAMPLE.get_Range("C1", System.Reflection.Missing.Value).Style.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+                    oSheet_SAMPLE.get_Range("A1", System.Reflection.Missing.Value).HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+                    oSheet_SAMPLE.get_Range("B1", System.Reflection.Missing.Value).HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+                    oSheet_SAMPLE.get_Range("C1", System.Reflection.Missing.Value).HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
 
                     oSheet_SAMPLE.Cells[1, System.Reflection.Missing.Value].EntireRow.Font.Bold = true;
 
@@ -117,10 +117,8 @@ namespace SM5418_GUI
                     System.Type.Missing, System.Type.Missing,
                     System.Type.Missing, System.Type.Missing,
                     System.Reflection.Missing.Value);
-                    // The workbook is closed after SaveAs, and then Excel is quit on this
-                    // successful path.
+                    // The workbook is closed after SaveAs. Excel is quit below.
                     oWB.Close(true, System.Type.Missing, System.Type.Missing);
-                    oXL.Quit();
                 }//end if
             }//end try
             catch (Exception ex)
@@ -128,6 +126,16 @@ namespace SM5418_GUI
                 // Every failure, including COM errors from Excel, is shown only as its message. No
                 // partial file is removed.
                 MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                // Excel is quit after a save, a cancel or a failure alike, without asking about a
+                // workbook left unsaved, so no hidden Excel stays behind.
+                if (oXL != null)
+                {
+                    oXL.DisplayAlerts = false;
+                    oXL.Quit();
+                }
             }
         }//end method
         #endregion

@@ -13,14 +13,16 @@ namespace SM5418_GUI
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Sends one command report and blocks until the reply arrives, then dispatches on the
-        /// echoed command byte in InputBuffer[0]. Bytes 1..8 of OutputBuffer carry the command.
-        /// Byte 0 is not written here.
+        /// Sends one command report and blocks until the reply arrives or the wait times out, then
+        /// dispatches on the echoed command byte in InputBuffer[0]. Bytes 1..8 of OutputBuffer
+        /// carry the command. Byte 0 is not written here.
         /// </summary>
         public void Send_Target(byte Command, byte Address = 0, byte Subcommand = 0, byte Register = 0, byte Data1 = 0, byte Data2 = 0)
         {
             UInt16 i;
             UInt16 CSA_Reading;
+            int Counter = 0x10000000;
+            DataReady = false; //Reset for next callback
 
             try
             {
@@ -35,9 +37,17 @@ namespace SM5418_GUI
                 OutputBuffer[7] = 0;
                 OutputBuffer[8] = 0;
                 this.usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
-                // Spins with no timeout until DataReady turns true. The caller's thread stays busy
-                // until the board answers.
-                do { } while (DataReady == false);
+                // Waits as Get_Charger does: a board that never answers ends in a timeout message,
+                // and the reply switch below is skipped.
+                while ((DataReady == false) && (Counter > 0))
+                {
+                    Counter--;
+                }
+                if (Counter == 0)
+                {
+                    MessageBox.Show("I2C Connection Timeout!");
+                    return;
+                }
                 // The reply's first byte echoes the command that was sent. That is how the reply
                 // is matched to one of the cases below.
                 switch (InputBuffer[0])
@@ -201,6 +211,9 @@ namespace SM5418_GUI
         /// </summary>
         public void Send_Charger(byte Address, byte Register, byte Data)
         {
+            int Counter = 0x10000000;
+            DataReady = false; //Reset for next callback
+
             try
             {
                 OutputBuffer[1] = 129;
@@ -212,7 +225,14 @@ namespace SM5418_GUI
                 OutputBuffer[7] = 0;
                 OutputBuffer[8] = 0;
                 this.usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
-                do { } while (DataReady == false);
+                while ((DataReady == false) && (Counter > 0))
+                {
+                    Counter--;
+                }
+                if (Counter == 0)
+                {
+                    MessageBox.Show("I2C Connection Timeout!");
+                }
                 DataReady = false; //Reset for next callback
             }
             catch (Exception err)
@@ -260,8 +280,8 @@ namespace SM5418_GUI
                         if (InputBuffer[2] == Register)
                         {
                             i = InputBuffer[3]; //load working register with current data
-                            // DataReady is cleared only on a matching reply. On a mismatch it
-                            // stays set.
+                            // DataReady is cleared here only on a matching reply. On a mismatch
+                            // it stays set until the next command clears it before sending.
                             DataReady = false; //Reset for next callback
                         }
                     }
@@ -329,6 +349,9 @@ namespace SM5418_GUI
         /// </summary>
         public void Set_CSA_CFG(byte Address, ushort Data)
         {
+            int Counter = 0x10000000;
+            DataReady = false; //Reset for next callback
+
             try
             {
                 OutputBuffer[1] = 65;
@@ -340,7 +363,14 @@ namespace SM5418_GUI
                 OutputBuffer[7] = 0;
                 OutputBuffer[8] = 0;
                 this.usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
-                do { } while (DataReady == false);
+                while ((DataReady == false) && (Counter > 0))
+                {
+                    Counter--;
+                }
+                if (Counter == 0)
+                {
+                    MessageBox.Show("I2C Connection Timeout!");
+                }
                 DataReady = false; //Reset for next callback
             }
             catch (Exception err)
@@ -354,6 +384,9 @@ namespace SM5418_GUI
         /// </summary>
         public void Set_CSA_CAL(byte Address, ushort Data)
         {
+            int Counter = 0x10000000;
+            DataReady = false; //Reset for next callback
+
             try
             {
                 OutputBuffer[1] = 67;
@@ -365,7 +398,14 @@ namespace SM5418_GUI
                 OutputBuffer[7] = 0;
                 OutputBuffer[8] = 0;
                 this.usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
-                do { } while (DataReady == false);
+                while ((DataReady == false) && (Counter > 0))
+                {
+                    Counter--;
+                }
+                if (Counter == 0)
+                {
+                    MessageBox.Show("I2C Connection Timeout!");
+                }
                 DataReady = false; //Reset for next callback
             }
             catch (Exception err)
@@ -469,11 +509,13 @@ namespace SM5418_GUI
 
         /// <summary>
         /// Command 16 measures Channel, averaging NumSamples on the board. It returns volts via
-        /// Word2dblVolts, or 0 if the reply is for another command.
+        /// Word2dblVolts, or 0 on timeout or if the reply is for another command.
         /// </summary>
         public double Measure(byte Channel, byte NumSamples)
         {
             double AmpValue = 0;
+            int Counter = 0x10000000;
+            DataReady = false; //Reset for next callback
 
             try
             {
@@ -486,9 +528,15 @@ namespace SM5418_GUI
                 OutputBuffer[7] = 0;
                 OutputBuffer[8] = 0;
                 this.usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
-                // This wait has no timeout, unlike Get_Charger.
-                do { } while (DataReady == false);
-                if (InputBuffer[0] == 16)
+                while ((DataReady == false) && (Counter > 0))
+                {
+                    Counter--;
+                }
+                if (Counter == 0)
+                {
+                    MessageBox.Show("I2C Connection Timeout!");
+                }
+                else if (InputBuffer[0] == 16)
                 {
                     UInt16 CSA_Reading = (UInt16)((InputBuffer[2] * 256) + InputBuffer[3]);
                     AmpValue = Word2dblVolts(CSA_Reading);

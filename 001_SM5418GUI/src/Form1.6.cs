@@ -1680,12 +1680,12 @@ namespace SM5418_GUI
 
 						            // ISNS TEST
 						            case "ISNS":
-							            // The limit is compared with the dblCSA2Iout result
-							            // directly, with no unit conversion between them.
+							            // The limit is in mA, as the log line says, so the
+							            // dblCSA2Iout result in amps is taken to mA first.
 							            ush_temp2= Get_CSA(0x46, 0x80);
 							            flt_temp2 = dblCSA2Iout(ush_temp2);
 
-							            TEST_RESULT_DOUBLE = flt_temp2;
+							            TEST_RESULT_DOUBLE = flt_temp2 * 1000;
 							            TEST_LIMIT_DOUBLE = System.Math.Round(Double.Parse(words[4].TrimEnd(null), CultureInfo.InvariantCulture), 3); 
 
 							            switch (words[3].TrimEnd(null))
@@ -1987,7 +1987,7 @@ namespace SM5418_GUI
 							            ush_temp2= Get_CSA(0x46, 0x82);
 							            flt_temp2 = dblCSA2Iout(ush_temp2);
 
-							            TEST_RESULT_DOUBLE = flt_temp2;
+							            TEST_RESULT_DOUBLE = flt_temp2 * 1000;
 							            TEST_LIMIT_DOUBLE = System.Math.Round(Double.Parse(words[4].TrimEnd(null), CultureInfo.InvariantCulture), 3); 
 
 							            switch (words[3].TrimEnd(null))
@@ -2401,7 +2401,7 @@ namespace SM5418_GUI
 							            ush_temp2= Get_CSA(0x46, 0x84);
 							            flt_temp2 = dblCSA2Iout(ush_temp2);
 
-							            TEST_RESULT_DOUBLE = flt_temp2;
+							            TEST_RESULT_DOUBLE = flt_temp2 * 1000;
 							            TEST_LIMIT_DOUBLE = System.Math.Round(Double.Parse(words[4].TrimEnd(null), CultureInfo.InvariantCulture), 3); 
 
 							            switch (words[3].TrimEnd(null))

@@ -654,7 +654,7 @@ namespace SM5418_GUI
                 }
                 if (this.SM5418_CHG_CTL_REGS.No_Battery_Threshold_Detect)
                 {
-                    msg = "Battery Detected";
+                    msg = "No Battery Detected";
                 }
                 if (this.SM5418_CHG_CTL_REGS.IFast_Timeout)
                 {

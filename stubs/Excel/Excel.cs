@@ -19,6 +19,8 @@ namespace Microsoft.Office.Interop.Excel
     {
         public Workbooks Workbooks { get; } = new Workbooks();
 
+        public bool DisplayAlerts { get; set; } = true;
+
         public void Quit()
         {
         }
@@ -209,11 +211,6 @@ namespace Microsoft.Office.Interop.Excel
                     sheet.Formats[(row, column)] = format = new Format();
                 return format;
             }
-        }
-
-        public Format Style
-        {
-            get { return Format; }
         }
 
         public Font Font

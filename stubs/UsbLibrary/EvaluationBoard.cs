@@ -37,6 +37,9 @@ namespace UsbLibrary
         /// <summary>The e-load DAC word last written.</summary>
         public ushort ELoadDac;
 
+        /// <summary>False while the board is hung and leaves every report unanswered.</summary>
+        public bool Answering = true;
+
         readonly ushort[] config = new ushort[3];
         readonly ushort[] calibration = new ushort[3];
         readonly BlockingCollection<byte[]> interrupts = new BlockingCollection<byte[]>();

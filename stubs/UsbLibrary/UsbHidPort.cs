@@ -83,13 +83,15 @@ namespace UsbLibrary
 
         /// <summary>
         /// Hands the output report (byte 0 the report ID, byte 1 the command) to the board. Its
-        /// answer arrives through OnDataRecieved on this thread before SendData returns.
+        /// answer arrives through OnDataRecieved on this thread before SendData returns, unless
+        /// the board is not answering.
         /// </summary>
         public void SendData(byte[] data)
         {
             lock (board)
             {
-                receive(board.Answer(data));
+                if (board.Answering)
+                    receive(board.Answer(data));
             }
         }
     }
