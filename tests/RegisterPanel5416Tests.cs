@@ -75,6 +75,21 @@ namespace SM5418_GUI.Tests
 
                 panel.dblBattery_Voltage_Set = 4.10;
                 Assert.Equal(4.10, panel.dblBattery_Voltage_Set);
+
+                // The tables' 0.0 entries store the off codes and leave the fields beside them.
+                panel.Register_Write(0x0F, 0xAB);
+                panel.dblDischarge_Current_Limit_Set = 0.0;
+                Assert.Equal(0xA8, panel.Register_Read(0x0F));
+                panel.Register_Write(0x10, 0x1F);
+                panel.dblVSYS_OK_Threshold = 0.0;
+                Assert.Equal(0x1F, panel.Register_Read(0x10));
+                panel.Register_Write(0x11, 0x01);
+                panel.dblIFast_Timeout_Set = 0.0;
+                Assert.Equal(0x0D, panel.Register_Read(0x11));
+                panel.Register_Write(0x11, 0x01);
+                panel.strIFast_Timeout_Set = "0.0";
+                Assert.Equal(0x0D, panel.Register_Read(0x11));
+                Assert.Equal("OFF", panel.strIFast_Timeout_Set);
             }
         }
     }

@@ -2411,7 +2411,7 @@ namespace SM5416_CHG_CTL_REGS
 
         /// <summary>
         /// Amps = 1.5 + 0.5 × code, so code 1 is 2.0 and code 7 is 5.0. Writes above 5 are clamped
-        /// to code 7.
+        /// to code 7, and writes below 1.5, such as the table's 0.0, store code 0.
         /// </summary>
         public double dblDischarge_Current_Limit_Set
         {
@@ -2420,14 +2420,14 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value > 5)
                     value = 5;
-                Discharge_Current_Limit_Set = (byte)((value - 1.5) / 0.5);
+                Discharge_Current_Limit_Set = (byte)Math.Max(0, (value - 1.5) / 0.5);
             }
         }
 
         public string strDischarge_Current_Limit_Set
         {
             get { return Math.Round((Discharge_Current_Limit_Set * 0.5) + 1.5, 3, MidpointRounding.AwayFromZero).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture); }
-            set { Discharge_Current_Limit_Set = (byte)((double.Parse(value, System.Globalization.CultureInfo.InvariantCulture) - 1.5) / 0.5); }
+            set { Discharge_Current_Limit_Set = (byte)Math.Max(0, (double.Parse(value, System.Globalization.CultureInfo.InvariantCulture) - 1.5) / 0.5); }
         }
 
 
@@ -2467,7 +2467,8 @@ namespace SM5416_CHG_CTL_REGS
         }
 
         /// <summary>
-        /// Volts = 3.5 + 0.1 × code, so the top code 3 reads as 3.8. Writes above 3.8 are clamped.
+        /// Volts = 3.5 + 0.1 × code, so the top code 3 reads as 3.8. Writes above 3.8 are clamped,
+        /// and writes below 3.5, such as the table's 0.0, store code 0.
         /// </summary>
         public double dblVSYS_OK_Threshold
         {
@@ -2476,14 +2477,14 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value > 3.8)
                     value = 3.8;
-                VSYS_OK_Threshold = (byte)Math.Round((value - 3.5) / 0.1);
+                VSYS_OK_Threshold = (byte)Math.Max(0, Math.Round((value - 3.5) / 0.1));
             }
         }
 
         public string strVSYS_OK_Threshold
         {
             get { return Math.Round((VSYS_OK_Threshold * 0.1) + 3.5, 3, MidpointRounding.AwayFromZero).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture); }
-            set { VSYS_OK_Threshold = (byte)Math.Round((double.Parse(value, System.Globalization.CultureInfo.InvariantCulture) - 3.5) / 0.1); }
+            set { VSYS_OK_Threshold = (byte)Math.Max(0, Math.Round((double.Parse(value, System.Globalization.CultureInfo.InvariantCulture) - 3.5) / 0.1)); }
         }
 
         /// <summary>
@@ -2591,14 +2592,14 @@ namespace SM5416_CHG_CTL_REGS
 
         /// <summary>
         /// Hours = 3.5 + code, so codes 0..3 read as 3.5, 4.5, 5.5 and 6.5. Writes above 6.5 are
-        /// clamped to code 3.
+        /// clamped to code 3, and 0.0, the table's disabled entry, stores code 3 too.
         /// </summary>
         public double dblIFast_Timeout_Set
         {
             get { return Math.Round((IFast_Timeout_Set * 1.0) + 3.5, 3, MidpointRounding.AwayFromZero); }
             set
             {
-                if (value > 6.5)
+                if (value > 6.5 || value == 0.0)
                     value = 6.5;
                 IFast_Timeout_Set = (byte)((value - 3.5) / 1.0);
             }
@@ -2607,7 +2608,7 @@ namespace SM5416_CHG_CTL_REGS
         public string strIFast_Timeout_Set
         {
             get { return Math.Round((IFast_Timeout_Set * 1.0) + 3.5, 3, MidpointRounding.AwayFromZero).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture); }
-            set { IFast_Timeout_Set = (byte)((double.Parse(value, System.Globalization.CultureInfo.InvariantCulture) - 3.5) / 1.0); }
+            set { IFast_Timeout_Set = (byte)(value == "0.0" ? 3 : (double.Parse(value, System.Globalization.CultureInfo.InvariantCulture) - 3.5) / 1.0); }
         }
 
         /// <summary>
