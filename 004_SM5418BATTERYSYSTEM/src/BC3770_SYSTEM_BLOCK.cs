@@ -1068,31 +1068,34 @@ namespace SM5418_BATTERY_SYSTEM
         /// </summary>
         private void Draw_BC3770_System()
         {
-            Font BLOCK_FONT = new Font("Tahoma", 11, FontStyle.Bold);
-            Font SMALL_FONT = new Font("Tahoma", 8, FontStyle.Bold);
+            using Font BLOCK_FONT = new Font("Tahoma", 11, FontStyle.Bold);
+            using Font SMALL_FONT = new Font("Tahoma", 8, FontStyle.Bold);
 
 
             // Draw Pen defination
-            Pen SHADED_TRACE = new Pen(Color.White, 6.0f);
-            Pen ARROW_TRACE = new Pen(Color.Black, 2.0f);
-            Pen INACTIVE_SHADED_TRACE = new Pen(Color.Gray, 6.0f);
-            Pen CURRENT_MARKER = new Pen(Color.Black, 2.0f);
-            Pen ACTIVE_CURRENT_MARKER = new Pen(Color.Crimson, 3.0f);
-            Pen BATTERY_CURRENT_MARKER = new Pen(Color.Black, 2.0f);
+            using Pen SHADED_TRACE = new Pen(Color.White, 6.0f);
+            using Pen ARROW_TRACE = new Pen(Color.Black, 2.0f);
+            using Pen INACTIVE_SHADED_TRACE = new Pen(Color.Gray, 6.0f);
+            using Pen CURRENT_MARKER = new Pen(Color.Black, 2.0f);
+            using Pen ACTIVE_CURRENT_MARKER = new Pen(Color.Crimson, 3.0f);
+            using Pen BATTERY_CURRENT_MARKER = new Pen(Color.Black, 2.0f);
 
             // Set Cap Style for Current Flow Arrows
-            AdjustableArrowCap AC = new AdjustableArrowCap(5, 5);
+            using AdjustableArrowCap AC = new AdjustableArrowCap(5, 5);
             CURRENT_MARKER.CustomEndCap = AC;
             ACTIVE_CURRENT_MARKER.CustomEndCap = AC;
-            AdjustableArrowCap AC1 = new AdjustableArrowCap(8,8);            
+            using AdjustableArrowCap AC1 = new AdjustableArrowCap(8,8);            
             BATTERY_CURRENT_MARKER.CustomEndCap = AC1;
 
 
-            System.Drawing.Brush FONT_BRUSH = new System.Drawing.SolidBrush(Color.White);
-            System.Drawing.Brush BLACK_BRUSH = new System.Drawing.SolidBrush(Color.Black);
-            System.Drawing.Brush VOLTAGE_FONT = new System.Drawing.SolidBrush(Voltage_Font_Color);
-            System.Drawing.Brush CURRENT_FONT = new System.Drawing.SolidBrush(Current_Font_Color);
-            System.Drawing.Brush INACTIVE_FONT = new System.Drawing.SolidBrush(Color.Gray);
+            using System.Drawing.Brush FONT_BRUSH = new System.Drawing.SolidBrush(Color.White);
+            using System.Drawing.Brush BLACK_BRUSH = new System.Drawing.SolidBrush(Color.Black);
+            using System.Drawing.Brush VOLTAGE_FONT = new System.Drawing.SolidBrush(Voltage_Font_Color);
+            using System.Drawing.Brush CURRENT_FONT = new System.Drawing.SolidBrush(Current_Font_Color);
+            using System.Drawing.Brush INACTIVE_FONT = new System.Drawing.SolidBrush(Color.Gray);
+            // One brush, recoloured for each block fill, so a redraw makes no brush it leaves behind.
+            using System.Drawing.SolidBrush FILL_BRUSH = new System.Drawing.SolidBrush(Color.Empty);
+            System.Drawing.Brush Fill(Color color) { FILL_BRUSH.Color = color; return FILL_BRUSH; }
                         
             float h_offset, v_offset;
 
@@ -1159,7 +1162,7 @@ namespace SM5418_BATTERY_SYSTEM
                 float Battery_Font_H = BQ3770_X + Battery_Width / 2;
                 float Battery_Font_V = BQ3770_Y + Battery_Height / 2 + v_offset;
 
-                gfx.FillRectangle(new System.Drawing.SolidBrush(Base_Color), BQ3770_X + 38, BQ3770_Y - 103, 50, 20);
+                gfx.FillRectangle(Fill(Base_Color), BQ3770_X + 38, BQ3770_Y - 103, 50, 20);
                 gfx.DrawString("VBUS", BLOCK_FONT, BLACK_BRUSH, BQ3770_X + 38, BQ3770_Y - 102);
                 // Horizonat Trace from VBUS
                 gfx.DrawEllipse(ARROW_TRACE, BQ3770_X + 54, BQ3770_Y - 80, 10.5f, 10.5f);
@@ -1220,18 +1223,18 @@ namespace SM5418_BATTERY_SYSTEM
 
                 // BQ3770 and internala DCDC Switch
                 gfx.DrawRectangle(SHADED_TRACE, BQ3770_X, BQ3770_Y, Charger_SW_Width, Charger_SW_Height);
-                gfx.FillRectangle(new System.Drawing.SolidBrush(BC3770_Fill_Color), BQ3770_X, BQ3770_Y, Charger_SW_Width, Charger_SW_Height);
+                gfx.FillRectangle(Fill(BC3770_Fill_Color), BQ3770_X, BQ3770_Y, Charger_SW_Width, Charger_SW_Height);
                 gfx.DrawString("BC3770", BLOCK_FONT, FONT_BRUSH, BQ3770_Font_H - 30, BQ3770_Font_V - 10);
                 // The top inner block shows either the OTG boost or the buck label. The fill
                 // colour comes from Boost_Fill_Color or Buck_Fill_Color to match.
                 if(OTG_Boost_Enable)
                 {
-                    gfx.FillRectangle(new System.Drawing.SolidBrush(Boost_Fill_Color), BQ3770_X + 5, BQ3770_Y + 5, DCDC_SW_Width, DCDC_SW_Height);
+                    gfx.FillRectangle(Fill(Boost_Fill_Color), BQ3770_X + 5, BQ3770_Y + 5, DCDC_SW_Width, DCDC_SW_Height);
                     gfx.DrawString("OTG BOOST", BLOCK_FONT, FONT_BRUSH, DCDC_SW_Font_H - 40, DCDC_SW_Font_V - 5);
                 }
                 else
                 {
-                    gfx.FillRectangle(new System.Drawing.SolidBrush(Buck_Fill_Color), BQ3770_X + 5, BQ3770_Y + 5, DCDC_SW_Width, DCDC_SW_Height);
+                    gfx.FillRectangle(Fill(Buck_Fill_Color), BQ3770_X + 5, BQ3770_Y + 5, DCDC_SW_Width, DCDC_SW_Height);
                     gfx.DrawString("BUCK", BLOCK_FONT, FONT_BRUSH, DCDC_SW_Font_H - 18, DCDC_SW_Font_V - 5);
                 }
                     
@@ -1242,14 +1245,14 @@ namespace SM5418_BATTERY_SYSTEM
                 // text, whatever Charger_Fill_Color holds.
                 if (Charger_Enable)
                 {
-                    gfx.FillRectangle(new System.Drawing.SolidBrush(Charger_Fill_Color), BQ3770_X + 5, BQ3770_Y + 105, 110, 70);
+                    gfx.FillRectangle(Fill(Charger_Fill_Color), BQ3770_X + 5, BQ3770_Y + 105, 110, 70);
                     gfx.DrawString("VSYS", SMALL_FONT, FONT_BRUSH, BQ3770_Font_H + 20, BQ3770_Font_V + 18);
                     gfx.DrawString("CHARGER", BLOCK_FONT, FONT_BRUSH, Charger_Font_H - 35, Charger_Font_V + 95);
                     gfx.DrawString("CHGOUT", SMALL_FONT, FONT_BRUSH, BQ3770_Font_H - 25, BQ3770_Font_V + 70);
                 }
                 else
                 {
-                    gfx.FillRectangle(new System.Drawing.SolidBrush(Color.Gainsboro), BQ3770_X + 5, BQ3770_Y + 105, 110, 70);
+                    gfx.FillRectangle(Fill(Color.Gainsboro), BQ3770_X + 5, BQ3770_Y + 105, 110, 70);
                     gfx.DrawString("VSYS", SMALL_FONT, INACTIVE_FONT, BQ3770_Font_H + 20, BQ3770_Font_V + 18);
                     gfx.DrawString("OFF", BLOCK_FONT, INACTIVE_FONT, Charger_Font_H - 15, Charger_Font_V + 95);
                     gfx.DrawString("CHGOUT", SMALL_FONT, INACTIVE_FONT, BQ3770_Font_H - 25, BQ3770_Font_V + 70);                    
@@ -1257,7 +1260,7 @@ namespace SM5418_BATTERY_SYSTEM
 
                 // A Base_Color patch sits behind each value label so the text reads against the
                 // background colour rather than the panel colour.
-                gfx.FillRectangle(new System.Drawing.SolidBrush(Base_Color), BQ3770_X + 85, h_offset + (BQ3770_Y - 78), 95, 25);
+                gfx.FillRectangle(Fill(Base_Color), BQ3770_X + 85, h_offset + (BQ3770_Y - 78), 95, 25);
                 // The "0.00" format always shows two decimals, so 5 gives "5.00 V". The current
                 // labels use "0.000", so 0.5 gives "0.500 A". The decimal separator follows the
                 // current culture.
@@ -1268,27 +1271,27 @@ namespace SM5418_BATTERY_SYSTEM
                     gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BQ3770_X + 75, BQ3770_Y - 60), new PointF(BQ3770_X + 75, BQ3770_Y - 10));
                 else if (USB_Current < 0)
                     gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BQ3770_X + 75, BQ3770_Y - 20), new PointF(BQ3770_X + 75, BQ3770_Y - 70));
-                gfx.FillRectangle(new System.Drawing.SolidBrush(Base_Color), BQ3770_X + 85, h_offset + (BQ3770_Y - 55), 95, 25);
+                gfx.FillRectangle(Fill(Base_Color), BQ3770_X + 85, h_offset + (BQ3770_Y - 55), 95, 25);
                 gfx.DrawString("IBUS = " + USB_Current.ToString("0.000") + " A", SMALL_FONT, CURRENT_FONT, BQ3770_X + 88, h_offset + (BQ3770_Y - 50));
 
                 // DC/DC System Boxes
                 h_offset = 200.0f;  // <<-- Set Horizontal Offset and Reset Vertical Offset
 
                 gfx.DrawRectangle(SHADED_TRACE, BQ3770_X + System_Width + 90, h_offset + v_offset + BQ3770_Y, System_Width, System_Height);
-                gfx.FillRectangle(new System.Drawing.SolidBrush(System_Fill_Color), BQ3770_X + System_Width + 90, h_offset + v_offset + BQ3770_Y, System_Width, System_Height);
+                gfx.FillRectangle(Fill(System_Fill_Color), BQ3770_X + System_Width + 90, h_offset + v_offset + BQ3770_Y, System_Width, System_Height);
                 gfx.DrawString("+", BLOCK_FONT, FONT_BRUSH, System_Font_H + 181, h_offset + (System_Font_V - 40));
                 gfx.DrawString("SYSTEM", BLOCK_FONT, FONT_BRUSH, (BQ3770_X + 168) + (System_Font_H - 30), h_offset + (System_Font_V - 15));
                 gfx.DrawString("LOAD", BLOCK_FONT, FONT_BRUSH, (BQ3770_X + 178) + (System_Font_H - 30), h_offset + (15) + (System_Font_V - 15));
                 gfx.DrawString("-", BLOCK_FONT, FONT_BRUSH, System_Font_H + 184, h_offset + (System_Font_V + 22));
 
-                gfx.FillRectangle(new System.Drawing.SolidBrush(Base_Color), BQ3770_X + 195, h_offset + (BQ3770_Y - 168), 100, 25);
+                gfx.FillRectangle(Fill(Base_Color), BQ3770_X + 195, h_offset + (BQ3770_Y - 168), 100, 25);
                 // With h_offset 200, this label sits at y 160.
                 gfx.DrawString("VSYS = " + System_Voltage.ToString("0.00") + " V", SMALL_FONT, VOLTAGE_FONT, BQ3770_X + 200, h_offset + (BQ3770_Y - 160));
                 if (System_Current > 0)
                     gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BQ3770_X + 225, BQ3770_Y + 120), new PointF(BQ3770_X + 225, BQ3770_Y + 170));
                 else if (System_Current < 0)
                     gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BQ3770_X + 225, BQ3770_Y + 160), new PointF(BQ3770_X + 225, BQ3770_Y + 110));
-                gfx.FillRectangle(new System.Drawing.SolidBrush(Base_Color), BQ3770_X + 127, h_offset + (BQ3770_Y - 77), 92, 30);
+                gfx.FillRectangle(Fill(Base_Color), BQ3770_X + 127, h_offset + (BQ3770_Y - 77), 92, 30);
                 gfx.DrawString("ISYS = " + System_Current.ToString("0.000") + " A", SMALL_FONT, CURRENT_FONT, BQ3770_X + 128, h_offset + (BQ3770_Y - 68));
                 
 
@@ -1301,7 +1304,7 @@ namespace SM5418_BATTERY_SYSTEM
                 if(Battery_Attached_Status)
                 {
                     gfx.DrawRectangle(SHADED_TRACE, BQ3770_X + 35, v_offset + h_offset + BQ3770_Y, Battery_Width, Battery_Height);
-                    gfx.FillRectangle(new System.Drawing.SolidBrush(Battery_Fill_Color), BQ3770_X + 35, v_offset + h_offset + BQ3770_Y, Battery_Width, Battery_Height);
+                    gfx.FillRectangle(Fill(Battery_Fill_Color), BQ3770_X + 35, v_offset + h_offset + BQ3770_Y, Battery_Width, Battery_Height);
                     gfx.DrawString("+", BLOCK_FONT, FONT_BRUSH, Battery_Font_H + 27, v_offset + (Battery_Font_V - 50));
                     gfx.DrawString("BAT", BLOCK_FONT, FONT_BRUSH, Battery_Font_H + 18, v_offset + (Battery_Font_V - 10));
                     gfx.DrawString("-", BLOCK_FONT, FONT_BRUSH, Battery_Font_H + 29, v_offset + (Battery_Font_V + 32));
@@ -1309,7 +1312,7 @@ namespace SM5418_BATTERY_SYSTEM
                 else
                 {       // <<-- No Battery Attached.                                      
                     gfx.DrawRectangle(INACTIVE_SHADED_TRACE, BQ3770_X + 35, h_offset + v_offset + BQ3770_Y, Battery_Width, Battery_Height);
-                    gfx.FillRectangle(new System.Drawing.SolidBrush(Color.Gainsboro), BQ3770_X + 35, h_offset + v_offset + BQ3770_Y, Battery_Width, Battery_Height);
+                    gfx.FillRectangle(Fill(Color.Gainsboro), BQ3770_X + 35, h_offset + v_offset + BQ3770_Y, Battery_Width, Battery_Height);
                     gfx.DrawString("+", BLOCK_FONT, INACTIVE_FONT, Battery_Font_H + 27, v_offset + (Battery_Font_V - 50));
                     gfx.DrawString("BAT", BLOCK_FONT, INACTIVE_FONT, Battery_Font_H + 18, v_offset + (Battery_Font_V - 10));
                     gfx.DrawString("-", BLOCK_FONT, INACTIVE_FONT, Battery_Font_H + 29, v_offset + (Battery_Font_V + 32));
@@ -1319,13 +1322,13 @@ namespace SM5418_BATTERY_SYSTEM
 
                 // This patch is 125 x 100 at y 420, level with the battery box, and the VBAT text
                 // sits inside it at y 462.
-                gfx.FillRectangle(new System.Drawing.SolidBrush(Base_Color), BQ3770_X + 95, v_offset + (BQ3770_Y), 125, Battery_Height);                
+                gfx.FillRectangle(Fill(Base_Color), BQ3770_X + 95, v_offset + (BQ3770_Y), 125, Battery_Height);                
                 gfx.DrawString("VBAT = " + Battery_Voltage.ToString("0.00") + " V", SMALL_FONT, VOLTAGE_FONT, BQ3770_X + 100, v_offset + (BQ3770_Y + 42));
                 if (Battery_Current > 0)
                     gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BQ3770_X + 75, BQ3770_Y + 220), new PointF(BQ3770_X + 75, BQ3770_Y + 270));
                 else if(Battery_Current < 0)
                     gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BQ3770_X + 75, BQ3770_Y + 260), new PointF(BQ3770_X + 75, BQ3770_Y + 210));
-                gfx.FillRectangle(new System.Drawing.SolidBrush(Base_Color), BQ3770_X + 85, v_offset + (BQ3770_Y - 90), 95, 50);
+                gfx.FillRectangle(Fill(Base_Color), BQ3770_X + 85, v_offset + (BQ3770_Y - 90), 95, 50);
                 gfx.DrawString("IBAT = " + Battery_Current.ToString("0.000") + " A", SMALL_FONT, CURRENT_FONT, BQ3770_X + 88, v_offset + (BQ3770_Y - 68));
             }
             // The bitmap is changed in place rather than replaced, so the picture box would not

@@ -981,7 +981,7 @@ namespace SM5418_BATTERY_SYSTEM
             set
             {
                 if (value > 4.9) { value = 4.9; }
-                AICL_Threshold = (byte)((value - 4.3) / 0.1);
+                AICL_Threshold = (byte)Math.Round((value - 4.3) / 0.1);
             }
         }
 
@@ -994,7 +994,7 @@ namespace SM5418_BATTERY_SYSTEM
             }
             set
             {
-                AICL_Threshold = (byte)((double.Parse(value,
+                AICL_Threshold = (byte)Math.Round((double.Parse(value,
                     System.Globalization.CultureInfo.InvariantCulture) - 4.3) / 0.1);
             }
         }
@@ -1221,7 +1221,7 @@ namespace SM5418_BATTERY_SYSTEM
             set
             {
                 if (value > 3.75) { value = 3.75; }
-                Weak_Battery_Threshold_Set = (byte)((value - 3.0) / 0.05);
+                Weak_Battery_Threshold_Set = (byte)Math.Round((value - 3.0) / 0.05);
             }
         }
 
@@ -1234,7 +1234,7 @@ namespace SM5418_BATTERY_SYSTEM
             }
             set
             {
-                Weak_Battery_Threshold_Set = (byte)((double.Parse(value,
+                Weak_Battery_Threshold_Set = (byte)Math.Round((double.Parse(value,
                     System.Globalization.CultureInfo.InvariantCulture) - 3.0) / 0.05);
             }
         }
@@ -1325,14 +1325,14 @@ namespace SM5418_BATTERY_SYSTEM
         {
             get
             {
-                return Math.Round((Discharge_Current_Limit_Set * 0.5 + 1.5), 3, MidpointRounding.AwayFromZero);
+                return Discharge_Current_Limit_Set == 0 ? 0.0 : Math.Round((Discharge_Current_Limit_Set * 0.5 + 1.5), 3, MidpointRounding.AwayFromZero);
             }
             set
             {
-                // 5.0 maps to (5.0 - 1.5) / 0.5 = 7, the largest three-bit code. Only the upper
-                // end is clamped.
+                // 5.0 maps to (5.0 - 1.5) / 0.5 = 7, the largest three-bit code. Anything below
+                // 1.5, such as the table's 0.0, stores code 0.
                 if (value > 5.0) { value = 5.0; }
-                Discharge_Current_Limit_Set = (byte)((value - 1.5) / 0.5);
+                Discharge_Current_Limit_Set = (byte)Math.Max(0, (value - 1.5) / 0.5);
             }
         }
 
@@ -1340,12 +1340,12 @@ namespace SM5418_BATTERY_SYSTEM
         {
             get
             {
-                return Math.Round((Discharge_Current_Limit_Set * 0.5 + 1.5), 3, MidpointRounding.AwayFromZero).ToString("0.0",
+                return (Discharge_Current_Limit_Set == 0 ? 0.0 : Math.Round((Discharge_Current_Limit_Set * 0.5 + 1.5), 3, MidpointRounding.AwayFromZero)).ToString("0.0",
                     System.Globalization.CultureInfo.InvariantCulture);
             }
             set
             {
-                Discharge_Current_Limit_Set = (byte)((double.Parse(value,
+                Discharge_Current_Limit_Set = (byte)Math.Max(0, (double.Parse(value,
                     System.Globalization.CultureInfo.InvariantCulture) - 1.5) / 0.5);
             }
         }
@@ -1397,7 +1397,7 @@ namespace SM5418_BATTERY_SYSTEM
                 // The clamp stops at 5.2, which is code 2. Code 3 can still be written through the
                 // code and raw setters.
                 if (value > 5.2) { value = 5.2; }
-                OTG_Voltage_Set = (byte)((value - 5.0) / 0.1);
+                OTG_Voltage_Set = (byte)Math.Round((value - 5.0) / 0.1);
             }
         }
 
@@ -1410,7 +1410,7 @@ namespace SM5418_BATTERY_SYSTEM
             }
             set
             {
-                OTG_Voltage_Set = (byte)((double.Parse(value,
+                OTG_Voltage_Set = (byte)Math.Round((double.Parse(value,
                     System.Globalization.CultureInfo.InvariantCulture) - 5.0) / 0.1);
             }
         }
@@ -1437,13 +1437,13 @@ namespace SM5418_BATTERY_SYSTEM
         {
             get
             {
-                return Math.Round((IFast_Timeout_Set * 1.0 + 3.5), 3, MidpointRounding.AwayFromZero);
+                return IFast_Timeout_Set == 3 ? 0.0 : Math.Round((IFast_Timeout_Set * 1.0 + 3.5), 3, MidpointRounding.AwayFromZero);
             }
             set
             {
                 // The clamp is written as the formula at the top two-bit code: 3 * 1.0 + 3.5 =
-                // 6.5.
-                if (value > (3 * 1.0 + 3.5)) { value = (3 * 1.0 + 3.5); }
+                // 6.5. The table's 0.0, disabled, is that code too.
+                if (value > (3 * 1.0 + 3.5) || value == 0.0) { value = (3 * 1.0 + 3.5); }
                 IFast_Timeout_Set = (byte)((value - 3.5) / 1.0);
             }
         }
@@ -1452,12 +1452,12 @@ namespace SM5418_BATTERY_SYSTEM
         {
             get
             {
-                return Math.Round((IFast_Timeout_Set * 1.0 + 3.5), 3, MidpointRounding.AwayFromZero).ToString("0.0",
+                return (IFast_Timeout_Set == 3 ? 0.0 : Math.Round((IFast_Timeout_Set * 1.0 + 3.5), 3, MidpointRounding.AwayFromZero)).ToString("0.0",
                     System.Globalization.CultureInfo.InvariantCulture);
             }
             set
             {
-                IFast_Timeout_Set = (byte)((double.Parse(value,
+                IFast_Timeout_Set = (byte)(value == "0.0" ? 3 : (double.Parse(value,
                     System.Globalization.CultureInfo.InvariantCulture) - 3.5) / 1.0);
             }
         }
@@ -1484,12 +1484,13 @@ namespace SM5418_BATTERY_SYSTEM
         {
             get
             {
-                return Math.Round(((Topoff_Timeout_Set * 10.0) + 10.0), 3, MidpointRounding.AwayFromZero);
+                return Topoff_Timeout_Set == 3 ? 45.0 : Math.Round(((Topoff_Timeout_Set * 10.0) + 10.0), 3, MidpointRounding.AwayFromZero);
             }
             set
             {
-                // The clamp is the formula at code 3: 3 * 10 + 10 = 40. A value of 25 truncates to
-                // (25 - 10) / 10 = 1.5, stored as code 1, which reads back as 20.
+                // The clamp is the formula at code 3: 3 * 10 + 10 = 40, so 45, the table's entry for
+                // code 3, stores it. A value of 25 truncates to (25 - 10) / 10 = 1.5, stored as code
+                // 1, which reads back as 20.
                 if (value > ((3 * 10.0) + 10.0)) { value = (3 * 10.0) + 10; }
                 Topoff_Timeout_Set = (byte)((value - 10.0) / 10.0);
             }
@@ -1499,7 +1500,7 @@ namespace SM5418_BATTERY_SYSTEM
         {
             get
             {
-                return Math.Round(((Topoff_Timeout_Set * 10.0) + 10.0), 3, MidpointRounding.AwayFromZero).ToString("0",
+                return (Topoff_Timeout_Set == 3 ? 45.0 : Math.Round(((Topoff_Timeout_Set * 10.0) + 10.0), 3, MidpointRounding.AwayFromZero)).ToString("0",
                     System.Globalization.CultureInfo.InvariantCulture);
             }
             set
