@@ -96,6 +96,19 @@ namespace SM5418_GUI.Tests
 
                 panel.dblIFast_Set = 500;
                 Assert.Equal("500", panel.strIFast_Set);
+
+                // Exact steps given as numbers store their own code, and the table's 0.0 its off code.
+                panel.dblAICL_Threshold = 4.6;
+                panel.dblWeak_Battery_Threshold_Set = 3.55;
+                panel.dblOTG_Voltage_Set = 5.1;
+                Assert.Equal(new[] { "4.6", "3.55", "5.1" }, new[] { panel.strAICL_Threshold, panel.strWeak_Battery_Threshold_Set, panel.strOTG_Voltage_Set });
+                panel.Register_Write(12, 0xFD);
+                panel.dblDischarge_Current_Limit_Set = 0.0;
+                Assert.Equal(0xF8, panel.Charger_Control4_Register);
+                panel.Register_Write(13, 0x11);
+                panel.dblIFast_Timeout_Set = 0.0;
+                Assert.Equal(0x1D, panel.Charger_Control5_Register);
+                Assert.Equal("OFF", panel.strIFast_Timeout_Set);
             }
         }
     }

@@ -833,10 +833,9 @@ namespace SM5418_CHG_CTL_REGS
 			// 4.3 V plus 0.1 V per code, so code 2 gives 4.5 V. Steps of 0.1 are not exact in
 			// binary, so the sum is rounded to three places before display.
 			get		{return Math.Round(AICL_Threshold * 0.1 + 4.3, 3, System.MidpointRounding.AwayFromZero);}
-			// Clamped at 4.9 V, which is code 6. A lower value between steps falls to the step
-			// below through truncation.
+			// Clamped at 4.9 V, which is code 6. A value between steps goes to the nearest step.
 			set		{if(value > 4.9) value = 4.9;					// 4.3 <=  value <= 4.9
-					AICL_Threshold = (byte)((value - 4.3) / 0.1);}
+					AICL_Threshold = (byte)Math.Round((value - 4.3) / 0.1);}
 		}
 
 		public string strAICL_Threshold		// min. 4.3V, max. 4.9V, 0.1V increment. 
@@ -982,7 +981,7 @@ namespace SM5418_CHG_CTL_REGS
 			// 3.00 V plus 50 mV per code: code 10 gives 3.50 V, and the 3.75 V clamp is code 15.
 			get		{return Math.Round(Weak_Battery_Threshold_Set * 0.05 + 3.0, 3, System.MidpointRounding.AwayFromZero);}
 			set		{if(value > 3.75) value = 3.75;						// 3.0 <=  Weak_Battery_Threshold_Set <= 3.75
-				     Weak_Battery_Threshold_Set = (byte)((value - 3.0) / 0.05);}
+				     Weak_Battery_Threshold_Set = (byte)Math.Round((value - 3.0) / 0.05);}
 		}
 
 		public string strWeak_Battery_Threshold_Set			// Weak Battery Threshold Set string value
@@ -1048,14 +1047,14 @@ namespace SM5418_CHG_CTL_REGS
 			// 1.5 A plus 0.5 A per code: code 2 gives 2.5 A, and the 5.0 A clamp is code 7, the
 			// top of the three-bit field.
 			get		{return Math.Round(Discharge_Current_Limit_Set * 0.5 + 1.5, 3, System.MidpointRounding.AwayFromZero);}
-			set		{if(value > 5.0) value = 5.0;						// 1.5 <=  value <= 5.0
-				     Discharge_Current_Limit_Set = (byte)((value - 1.5) / 0.5);}
+			set		{if(value > 5.0) value = 5.0;						// 1.5 <=  value <= 5.0, or the table's 0.0 for code 0
+				     Discharge_Current_Limit_Set = (byte)Math.Max(0, (value - 1.5) / 0.5);}
 		}
 
 		public string strDischarge_Current_Limit_Set		// Discharge Current Limit Set string value
 		{
 			get		{return Math.Round(Discharge_Current_Limit_Set * 0.5 + 1.5, 3, System.MidpointRounding.AwayFromZero).ToString("0.0", CultureInfo.InvariantCulture);}
-			set		{Discharge_Current_Limit_Set = (byte)((Double.Parse(value, CultureInfo.InvariantCulture) - 1.5) / 0.5);}
+			set		{Discharge_Current_Limit_Set = (byte)Math.Max(0, (Double.Parse(value, CultureInfo.InvariantCulture) - 1.5) / 0.5);}
 		}
 
 
@@ -1090,7 +1089,7 @@ namespace SM5418_CHG_CTL_REGS
 			// 5.0 V plus 0.1 V per code: code 1 gives 5.1 V, and the 5.2 V clamp is code 2.
 			get		{return Math.Round(OTG_Voltage_Set * 0.1 + 5.0, 3, System.MidpointRounding.AwayFromZero);}
 			set		{if(value > 5.2) value = 5.2;						// 5.0 <=  value <= 5.2
-				     OTG_Voltage_Set = (byte)((value - 5.0) / 0.1);}
+				     OTG_Voltage_Set = (byte)Math.Round((value - 5.0) / 0.1);}
 		}
 
 		public string strOTG_Voltage_Set					// OTG Voltage Set string value
@@ -1112,14 +1111,14 @@ namespace SM5418_CHG_CTL_REGS
 		{
 			// 3.5 h plus 1 h per code: code 2 gives 5.5 h, and the 6.5 h clamp is code 3.
 			get		{return Math.Round(IFast_Timeout_Set * 1.0 + 3.5, 3, System.MidpointRounding.AwayFromZero);}
-			set		{if(value > 6.5) value = 6.5;						// 3.5 <=  value <= 6.5
+			set		{if(value > 6.5 || value == 0.0) value = 6.5;		// 3.5 <=  value <= 6.5, or the table's 0.0 (Disable) for code 3
 					 IFast_Timeout_Set = (byte)((value - 3.5) / 1.0);}
 		}
 
 		public string strIFast_Timeout_Set					// IFast Timeout Set string value
 		{
 			get		{return Math.Round(IFast_Timeout_Set * 1.0 + 3.5, 3, System.MidpointRounding.AwayFromZero).ToString("0.0", CultureInfo.InvariantCulture);}
-			set		{IFast_Timeout_Set = (byte)((Double.Parse(value, CultureInfo.InvariantCulture) - 3.5) / 1.0);}
+			set		{IFast_Timeout_Set = (byte)(value == "0.0" ? 3 : (Double.Parse(value, CultureInfo.InvariantCulture) - 3.5) / 1.0);}
 		}
 
 		public byte Topoff_Timeout_Set						// Topoff Timeout Set bits [0:1]
