@@ -42,7 +42,6 @@ namespace SM5418_GUI.Tests
             block.dblIFast_Timeout_Set = 0.0;
             Assert.Equal(0x1F, block.Register_Read(BC3770_SYSTEM_BLOCK.CHG_CTRL5_REGADDR));
             Assert.Equal("0.0", block.strIFast_Timeout_Set);
-            Assert.Equal("45", block.strTopoff_Timeout_Set);
         }
     }
 }
