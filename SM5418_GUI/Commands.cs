@@ -2,8 +2,6 @@ using System;
 using System.Globalization;
 using System.Windows.Forms;
 using System.Drawing;
-using UsbLibrary;
-using Chart2DLib;
 
 namespace SM5418_GUI
 {
@@ -71,13 +69,11 @@ namespace SM5418_GUI
     /// </summary>
     private void Commands_Load(object sender, EventArgs e)
     {
-      Form1 frmMain = new Form1();
-
       foreach (var item in VBUSILIMIT_Params)
         cbxVBUSilimit.Items.Add(item);
 
-      foreach (var item2 in AICLTH_Params)
-        cbxAICLthreshold.Items.Add(item2);
+      foreach (var item in AICLTH_Params)
+        cbxAICLthreshold.Items.Add(item);
 
       foreach (var item in PRECHG_Params)
         cbxPRECHARGEcurrent.Items.Add(item);

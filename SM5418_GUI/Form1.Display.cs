@@ -272,19 +272,19 @@ namespace SM5418_GUI
         /// </summary>
         private void Update_VBUS_Meters(UInt16 volts, UInt16 amps)
         {
-            BC3770_SYSTEM_BLOCK.USB_Voltage = (float)((float)volts * 0.00125);
+            BC3770_SYSTEM_BLOCK.USB_Voltage = (float)(volts * 0.00125);
             BC3770_SYSTEM_BLOCK.USB_Current = (float)dblCSA2Iout(amps);
         }
 
         private void Update_VSYS_Meters(UInt16 volts, UInt16 amps)
         {
-            BC3770_SYSTEM_BLOCK.System_Voltage = (float)((float)volts * 0.00125);
+            BC3770_SYSTEM_BLOCK.System_Voltage = (float)(volts * 0.00125);
             BC3770_SYSTEM_BLOCK.System_Current = (float)dblCSA2Iout(amps);
         }
 
         private void Update_VBAT_Meters(UInt16 volts, UInt16 amps)
         {
-            BC3770_SYSTEM_BLOCK.Battery_Voltage = (float)((float)volts * 0.00125);
+            BC3770_SYSTEM_BLOCK.Battery_Voltage = (float)(volts * 0.00125);
             BC3770_SYSTEM_BLOCK.Battery_Current = (float)dblCSA2Iout(amps);
         }
 
@@ -389,7 +389,7 @@ namespace SM5418_GUI
         private void Update_ELOAD_ISet(UInt16 iset)
         {
             Discharge_Current_Set = iset;
-            Send_Target(97, 88, (byte)((iset & 0xFF00) >> 8),(byte)(iset & 0x00FF),0,0);
+            Send_Target(0x61, 0x58, (byte)((iset & 0xFF00) >> 8),(byte)(iset & 0x00FF),0,0);
         }
 
         private void UpdateINTB(bool intb_state)
@@ -539,7 +539,7 @@ namespace SM5418_GUI
             double value = 0;
                   
             double REF=3.3; // 3.3V REF
-            double ISENSE = (double)(1.0 / 1000.0); // 1 mA per ADC count
+            double ISENSE = 1.0 / 1000.0; // 1 mA per ADC count
             UInt16 max_pos = 0x7FFF;
             UInt16 max_neg = 0x8000;
 

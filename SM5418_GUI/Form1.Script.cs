@@ -424,7 +424,7 @@ namespace SM5418_GUI
                     switch (words[1].TrimEnd(null))
                     {
                         case "ON":
-                        temp_CTL3 |= (byte)0x40;
+                        temp_CTL3 |= 0x40;
                         Send_Target(0x81, I2C_Device_Address, 0x07, temp_CTL3, 0, 0);
                         // The byte handed over with register 0x07 is the one just written, so
                         // whatever it updates matches what the chip received.
@@ -434,7 +434,7 @@ namespace SM5418_GUI
                         
                         case "OFF":
                         // 0xBF is 0x40 inverted, so only the comparator bit is cleared.
-                        temp_CTL3 &= (byte)0xBF;
+                        temp_CTL3 &= 0xBF;
                         Send_Target(0x81, I2C_Device_Address, 0x07, temp_CTL3, 0, 0);
                         MyMarshalTo_5418_Regs(0x07, temp_CTL3);
                         UpdateScriptLog("Comparators DISABLED");
@@ -452,8 +452,8 @@ namespace SM5418_GUI
                     // the bit set after the second write. The second write also puts back every
                     // other bit of 0x07 as it was read before the reset. No delay separates the
                     // two writes.
-                    Send_Target(0x81, I2C_Device_Address, 0x07, temp_CTL3|=(byte)0x08, 0, 0);
-                    Send_Target(0x81, I2C_Device_Address, 0x07, temp_CTL3&=(byte)0xF7, 0, 0);
+                    Send_Target(0x81, I2C_Device_Address, 0x07, temp_CTL3 |= 0x08, 0, 0);
+                    Send_Target(0x81, I2C_Device_Address, 0x07, temp_CTL3 &= 0xF7, 0, 0);
                     UpdateScriptLog("Software Reset ASSERTED");
                     break;
 
@@ -463,7 +463,7 @@ namespace SM5418_GUI
                     switch (words[1].TrimEnd(null))
                     {
                         case "ON":
-                        temp_CTL3 |= (byte)0x04;
+                        temp_CTL3 |= 0x04;
                         Send_Target(0x81, I2C_Device_Address, 0x07, temp_CTL3, 0, 0);
                         MyMarshalTo_5418_Regs(0x07, temp_CTL3);
                         UpdateScriptLog("Suspend ENABLED");
@@ -471,7 +471,7 @@ namespace SM5418_GUI
                             
                         case "OFF":
                         // 0xFB is 0x04 inverted and clears only the suspend bit.
-                        temp_CTL3 &= (byte)0xFB;
+                        temp_CTL3 &= 0xFB;
                         Send_Target(0x81, I2C_Device_Address, 0x07, temp_CTL3, 0, 0);
                         MyMarshalTo_5418_Regs(0x07, temp_CTL3);
                         UpdateScriptLog("Suspend DISABLED");
@@ -486,7 +486,7 @@ namespace SM5418_GUI
                     switch (words[1].TrimEnd(null))
                     {
                         case "ON":
-                        temp_CTL3 |= (byte)0x02;
+                        temp_CTL3 |= 0x02;
                         Send_Target(0x81, I2C_Device_Address, 0x07, temp_CTL3, 0, 0);
                         MyMarshalTo_5418_Regs(0x07, temp_CTL3);
                         UpdateScriptLog("Charger ENABLED");
@@ -494,7 +494,7 @@ namespace SM5418_GUI
                             
                         case "OFF":
                         // 0xFD is 0x02 inverted and clears only the charger bit.
-                        temp_CTL3 &= (byte)0xFD;
+                        temp_CTL3 &= 0xFD;
                         Send_Target(0x81, I2C_Device_Address, 0x07, temp_CTL3, 0, 0);
                         MyMarshalTo_5418_Regs(0x07, temp_CTL3);
                         UpdateScriptLog("Charger DISABLED");
@@ -509,7 +509,7 @@ namespace SM5418_GUI
                     switch (words[1].TrimEnd(null))
                     {
                         case "ON":
-                        temp_CTL3 |= (byte)0x01;
+                        temp_CTL3 |= 0x01;
                         Send_Target(0x81, I2C_Device_Address, 0x07, temp_CTL3, 0, 0);
                         MyMarshalTo_5418_Regs(0x07, temp_CTL3);
                         UpdateScriptLog("OTG Boost ENABLED");
@@ -517,7 +517,7 @@ namespace SM5418_GUI
                             
                         case "OFF":
                         // 0xFE is 0x01 inverted and clears only the boost bit.
-                        temp_CTL3 &= (byte)0xFE;
+                        temp_CTL3 &= 0xFE;
                         Send_Target(0x81, I2C_Device_Address, 0x07, temp_CTL3, 0, 0);
                         MyMarshalTo_5418_Regs(0x07, temp_CTL3);
                         UpdateScriptLog("OTG Boost DISABLED");
@@ -560,7 +560,7 @@ namespace SM5418_GUI
                     switch (words[1].TrimEnd(null))
                     {
                         case "ON":
-                        temp_CTL5 |= (byte)0x08;
+                        temp_CTL5 |= 0x08;
                         Send_Target(0x81, I2C_Device_Address, 0x09, temp_CTL5, 0, 0);
                         MyMarshalTo_5418_Regs(0x09, temp_CTL5);
                         UpdateScriptLog("AutoStop ENABLED");
@@ -568,7 +568,7 @@ namespace SM5418_GUI
                             
                         case "OFF":
                         // 0xF7 is 0x08 inverted and clears only AutoStop.
-                        temp_CTL5 &= (byte)0xF7;
+                        temp_CTL5 &= 0xF7;
                         Send_Target(0x81, I2C_Device_Address, 0x09, temp_CTL5, 0, 0);
                         MyMarshalTo_5418_Regs(0x09, temp_CTL5);
                         UpdateScriptLog("AutoStop DISABLED");
@@ -583,7 +583,7 @@ namespace SM5418_GUI
                     switch (words[1].TrimEnd(null))
                     {
                         case "ON":
-                        temp_CTL5 |= (byte)0x04;
+                        temp_CTL5 |= 0x04;
                         Send_Target(0x81, I2C_Device_Address, 0x09, temp_CTL5, 0, 0);
                         MyMarshalTo_5418_Regs(0x09, temp_CTL5);
                         UpdateScriptLog("AICL ENABLED");
@@ -591,7 +591,7 @@ namespace SM5418_GUI
                             
                         case "OFF":
                         // 0xFB is 0x04 inverted and clears only AICL enable in this register.
-                        temp_CTL5 &= (byte)0xFB;
+                        temp_CTL5 &= 0xFB;
                         Send_Target(0x81, I2C_Device_Address, 0x09, temp_CTL5, 0, 0);
                         MyMarshalTo_5418_Regs(0x09, temp_CTL5);
                         UpdateScriptLog("AICL DISABLED");
