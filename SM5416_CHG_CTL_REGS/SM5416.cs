@@ -212,11 +212,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT1_REG |= (byte)0x80;
+                    _INT1_REG |= 0x80;
                 }
                 else
                 {
-                    _INT1_REG &= (byte)0x7F;
+                    _INT1_REG &= 0x7F;
                 }
             }
             get
@@ -234,11 +234,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT1_REG |= (byte)0x40;
+                    _INT1_REG |= 0x40;
                 }
                 else
                 {
-                    _INT1_REG &= (byte)0xBF;
+                    _INT1_REG &= 0xBF;
                 }
             }
             get
@@ -256,11 +256,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT1_REG |= (byte)0x20;
+                    _INT1_REG |= 0x20;
                 }
                 else
                 {
-                    _INT1_REG &= (byte)0xDF;
+                    _INT1_REG &= 0xDF;
                 }
             }
             get
@@ -278,11 +278,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT1_REG |= (byte)0x10;
+                    _INT1_REG |= 0x10;
                 }
                 else
                 {
-                    _INT1_REG &= (byte)0xEF;
+                    _INT1_REG &= 0xEF;
                 }
             }
             get
@@ -300,11 +300,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT1_REG |= (byte)0x08;
+                    _INT1_REG |= 0x08;
                 }
                 else
                 {
-                    _INT1_REG &= (byte)0xF7;
+                    _INT1_REG &= 0xF7;
                 }
             }
             get
@@ -322,11 +322,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT1_REG |= (byte)0x04;
+                    _INT1_REG |= 0x04;
                 }
                 else
                 {
-                    _INT1_REG &= (byte)0xFB;
+                    _INT1_REG &= 0xFB;
                 }
             }
             get
@@ -344,11 +344,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT1_REG |= (byte)0x02;
+                    _INT1_REG |= 0x02;
                 }
                 else
                 {
-                    _INT1_REG &= (byte)0xFD;
+                    _INT1_REG &= 0xFD;
                 }
             }
             get
@@ -366,11 +366,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT1_REG |= (byte)0x01;
+                    _INT1_REG |= 0x01;
                 }
                 else
                 {
-                    _INT1_REG &= (byte)0xFE;
+                    _INT1_REG &= 0xFE;
                 }
             }
             get
@@ -398,11 +398,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT2_REG |= (byte)0x80;
+                    _INT2_REG |= 0x80;
                 }
                 else
                 {
-                    _INT2_REG &= (byte)0x7F;
+                    _INT2_REG &= 0x7F;
                 }
             }
             get
@@ -420,11 +420,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT2_REG |= (byte)0x40;
+                    _INT2_REG |= 0x40;
                 }
                 else
                 {
-                    _INT2_REG &= (byte)0xBF;
+                    _INT2_REG &= 0xBF;
                 }
             }
             get
@@ -442,11 +442,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT2_REG |= (byte)0x20;
+                    _INT2_REG |= 0x20;
                 }
                 else
                 {
-                    _INT2_REG &= (byte)0xDF;
+                    _INT2_REG &= 0xDF;
                 }
             }
             get
@@ -464,11 +464,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT2_REG |= (byte)0x10;
+                    _INT2_REG |= 0x10;
                 }
                 else
                 {
-                    _INT2_REG &= (byte)0xEF;
+                    _INT2_REG &= 0xEF;
                 }
             }
             get
@@ -486,11 +486,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT2_REG |= (byte)0x08;
+                    _INT2_REG |= 0x08;
                 }
                 else
                 {
-                    _INT2_REG &= (byte)0xF7;
+                    _INT2_REG &= 0xF7;
                 }
             }
             get
@@ -508,11 +508,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT2_REG |= (byte)0x04;
+                    _INT2_REG |= 0x04;
                 }
                 else
                 {
-                    _INT2_REG &= (byte)0xFB;
+                    _INT2_REG &= 0xFB;
                 }
             }
             get
@@ -530,11 +530,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT2_REG |= (byte)0x02;
+                    _INT2_REG |= 0x02;
                 }
                 else
                 {
-                    _INT2_REG &= (byte)0xFD;
+                    _INT2_REG &= 0xFD;
                 }
             }
             get
@@ -552,11 +552,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT2_REG |= (byte)0x01;
+                    _INT2_REG |= 0x01;
                 }
                 else
                 {
-                    _INT2_REG &= (byte)0xFE;
+                    _INT2_REG &= 0xFE;
                 }
             }
             get
@@ -584,11 +584,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT3_REG |= (byte)0x80;
+                    _INT3_REG |= 0x80;
                 }
                 else
                 {
-                    _INT3_REG &= (byte)0x7F;
+                    _INT3_REG &= 0x7F;
                 }
             }
             get
@@ -606,11 +606,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT3_REG |= (byte)0x40;
+                    _INT3_REG |= 0x40;
                 }
                 else
                 {
-                    _INT3_REG &= (byte)0xBF;
+                    _INT3_REG &= 0xBF;
                 }
             }
             get
@@ -628,11 +628,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT3_REG |= (byte)0x20;
+                    _INT3_REG |= 0x20;
                 }
                 else
                 {
-                    _INT3_REG &= (byte)0xDF;
+                    _INT3_REG &= 0xDF;
                 }
             }
             get
@@ -650,11 +650,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT3_REG |= (byte)0x10;
+                    _INT3_REG |= 0x10;
                 }
                 else
                 {
-                    _INT3_REG &= (byte)0xEF;
+                    _INT3_REG &= 0xEF;
                 }
             }
             get
@@ -672,11 +672,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT3_REG |= (byte)0x08;
+                    _INT3_REG |= 0x08;
                 }
                 else
                 {
-                    _INT3_REG &= (byte)0xF7;
+                    _INT3_REG &= 0xF7;
                 }
             }
             get
@@ -694,11 +694,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT3_REG |= (byte)0x04;
+                    _INT3_REG |= 0x04;
                 }
                 else
                 {
-                    _INT3_REG &= (byte)0xFB;
+                    _INT3_REG &= 0xFB;
                 }
             }
             get
@@ -716,11 +716,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT3_REG |= (byte)0x02;
+                    _INT3_REG |= 0x02;
                 }
                 else
                 {
-                    _INT3_REG &= (byte)0xFD;
+                    _INT3_REG &= 0xFD;
                 }
             }
             get
@@ -738,11 +738,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT3_REG |= (byte)0x01;
+                    _INT3_REG |= 0x01;
                 }
                 else
                 {
-                    _INT3_REG &= (byte)0xFE;
+                    _INT3_REG &= 0xFE;
                 }
             }
             get
@@ -771,11 +771,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT1_MASK_REG |= (byte)0x80;
+                    _INT1_MASK_REG |= 0x80;
                 }
                 else
                 {
-                    _INT1_MASK_REG &= (byte)0x7F;
+                    _INT1_MASK_REG &= 0x7F;
                 }
             }
             get
@@ -793,11 +793,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT1_MASK_REG |= (byte)0x40;
+                    _INT1_MASK_REG |= 0x40;
                 }
                 else
                 {
-                    _INT1_MASK_REG &= (byte)0xBF;
+                    _INT1_MASK_REG &= 0xBF;
                 }
             }
             get
@@ -815,11 +815,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT1_MASK_REG |= (byte)0x20;
+                    _INT1_MASK_REG |= 0x20;
                 }
                 else
                 {
-                    _INT1_MASK_REG &= (byte)0xDF;
+                    _INT1_MASK_REG &= 0xDF;
                 }
             }
             get
@@ -837,11 +837,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT1_MASK_REG |= (byte)0x10;
+                    _INT1_MASK_REG |= 0x10;
                 }
                 else
                 {
-                    _INT1_MASK_REG &= (byte)0xEF;
+                    _INT1_MASK_REG &= 0xEF;
                 }
             }
             get
@@ -859,11 +859,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT1_MASK_REG |= (byte)0x08;
+                    _INT1_MASK_REG |= 0x08;
                 }
                 else
                 {
-                    _INT1_MASK_REG &= (byte)0xF7;
+                    _INT1_MASK_REG &= 0xF7;
                 }
             }
             get
@@ -881,11 +881,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT1_MASK_REG |= (byte)0x04;
+                    _INT1_MASK_REG |= 0x04;
                 }
                 else
                 {
-                    _INT1_MASK_REG &= (byte)0xFB;
+                    _INT1_MASK_REG &= 0xFB;
                 }
             }
             get
@@ -903,11 +903,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT1_MASK_REG |= (byte)0x02;
+                    _INT1_MASK_REG |= 0x02;
                 }
                 else
                 {
-                    _INT1_MASK_REG &= (byte)0xFD;
+                    _INT1_MASK_REG &= 0xFD;
                 }
             }
             get
@@ -925,11 +925,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT1_MASK_REG |= (byte)0x01;
+                    _INT1_MASK_REG |= 0x01;
                 }
                 else
                 {
-                    _INT1_MASK_REG &= (byte)0xFE;
+                    _INT1_MASK_REG &= 0xFE;
                 }
             }
             get
@@ -957,11 +957,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT2_MASK_REG |= (byte)0x80;
+                    _INT2_MASK_REG |= 0x80;
                 }
                 else
                 {
-                    _INT2_MASK_REG &= (byte)0x7F;
+                    _INT2_MASK_REG &= 0x7F;
                 }
             }
             get
@@ -979,11 +979,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT2_MASK_REG |= (byte)0x40;
+                    _INT2_MASK_REG |= 0x40;
                 }
                 else
                 {
-                    _INT2_MASK_REG &= (byte)0xBF;
+                    _INT2_MASK_REG &= 0xBF;
                 }
             }
             get
@@ -1001,11 +1001,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT2_MASK_REG |= (byte)0x20;
+                    _INT2_MASK_REG |= 0x20;
                 }
                 else
                 {
-                    _INT2_MASK_REG &= (byte)0xDF;
+                    _INT2_MASK_REG &= 0xDF;
                 }
             }
             get
@@ -1023,11 +1023,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT2_MASK_REG |= (byte)0x10;
+                    _INT2_MASK_REG |= 0x10;
                 }
                 else
                 {
-                    _INT2_MASK_REG &= (byte)0xEF;
+                    _INT2_MASK_REG &= 0xEF;
                 }
             }
             get
@@ -1045,11 +1045,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT2_MASK_REG |= (byte)0x08;
+                    _INT2_MASK_REG |= 0x08;
                 }
                 else
                 {
-                    _INT2_MASK_REG &= (byte)0xF7;
+                    _INT2_MASK_REG &= 0xF7;
                 }
             }
             get
@@ -1067,11 +1067,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT2_MASK_REG |= (byte)0x04;
+                    _INT2_MASK_REG |= 0x04;
                 }
                 else
                 {
-                    _INT2_MASK_REG &= (byte)0xFB;
+                    _INT2_MASK_REG &= 0xFB;
                 }
             }
             get
@@ -1089,11 +1089,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT2_MASK_REG |= (byte)0x02;
+                    _INT2_MASK_REG |= 0x02;
                 }
                 else
                 {
-                    _INT2_MASK_REG &= (byte)0xFD;
+                    _INT2_MASK_REG &= 0xFD;
                 }
             }
             get
@@ -1111,11 +1111,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT2_MASK_REG |= (byte)0x01;
+                    _INT2_MASK_REG |= 0x01;
                 }
                 else
                 {
-                    _INT2_MASK_REG &= (byte)0xFE;
+                    _INT2_MASK_REG &= 0xFE;
                 }
             }
             get
@@ -1143,11 +1143,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT3_MASK_REG |= (byte)0x80;
+                    _INT3_MASK_REG |= 0x80;
                 }
                 else
                 {
-                    _INT3_MASK_REG &= (byte)0x7F;
+                    _INT3_MASK_REG &= 0x7F;
                 }
             }
             get
@@ -1165,11 +1165,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT3_MASK_REG |= (byte)0x40;
+                    _INT3_MASK_REG |= 0x40;
                 }
                 else
                 {
-                    _INT3_MASK_REG &= (byte)0xBF;
+                    _INT3_MASK_REG &= 0xBF;
                 }
             }
             get
@@ -1187,11 +1187,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT3_MASK_REG |= (byte)0x20;
+                    _INT3_MASK_REG |= 0x20;
                 }
                 else
                 {
-                    _INT3_MASK_REG &= (byte)0xDF;
+                    _INT3_MASK_REG &= 0xDF;
                 }
             }
             get
@@ -1209,11 +1209,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT3_MASK_REG |= (byte)0x10;
+                    _INT3_MASK_REG |= 0x10;
                 }
                 else
                 {
-                    _INT3_MASK_REG &= (byte)0xEF;
+                    _INT3_MASK_REG &= 0xEF;
                 }
             }
             get
@@ -1231,11 +1231,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT3_MASK_REG |= (byte)0x08;
+                    _INT3_MASK_REG |= 0x08;
                 }
                 else
                 {
-                    _INT3_MASK_REG &= (byte)0xF7;
+                    _INT3_MASK_REG &= 0xF7;
                 }
             }
             get
@@ -1253,11 +1253,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT3_MASK_REG |= (byte)0x04;
+                    _INT3_MASK_REG |= 0x04;
                 }
                 else
                 {
-                    _INT3_MASK_REG &= (byte)0xFB;
+                    _INT3_MASK_REG &= 0xFB;
                 }
             }
             get
@@ -1275,11 +1275,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT3_MASK_REG |= (byte)0x02;
+                    _INT3_MASK_REG |= 0x02;
                 }
                 else
                 {
-                    _INT3_MASK_REG &= (byte)0xFD;
+                    _INT3_MASK_REG &= 0xFD;
                 }
             }
             get
@@ -1297,11 +1297,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _INT3_MASK_REG |= (byte)0x01;
+                    _INT3_MASK_REG |= 0x01;
                 }
                 else
                 {
-                    _INT3_MASK_REG &= (byte)0xFE;
+                    _INT3_MASK_REG &= 0xFE;
                 }
             }
             get
@@ -1329,11 +1329,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS1_REG |= (byte)0x80;
+                    _STATUS1_REG |= 0x80;
                 }
                 else
                 {
-                    _STATUS1_REG &= (byte)0x7F;
+                    _STATUS1_REG &= 0x7F;
                 }
             }
             get
@@ -1351,11 +1351,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS1_REG |= (byte)0x40;
+                    _STATUS1_REG |= 0x40;
                 }
                 else
                 {
-                    _STATUS1_REG &= (byte)0xBF;
+                    _STATUS1_REG &= 0xBF;
                 }
             }
             get
@@ -1373,11 +1373,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS1_REG |= (byte)0x20;
+                    _STATUS1_REG |= 0x20;
                 }
                 else
                 {
-                    _STATUS1_REG &= (byte)0xDF;
+                    _STATUS1_REG &= 0xDF;
                 }
             }
             get
@@ -1395,11 +1395,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS1_REG |= (byte)0x10;
+                    _STATUS1_REG |= 0x10;
                 }
                 else
                 {
-                    _STATUS1_REG &= (byte)0xEF;
+                    _STATUS1_REG &= 0xEF;
                 }
             }
             get
@@ -1417,11 +1417,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS1_REG |= (byte)0x08;
+                    _STATUS1_REG |= 0x08;
                 }
                 else
                 {
-                    _STATUS1_REG &= (byte)0xF7;
+                    _STATUS1_REG &= 0xF7;
                 }
             }
             get
@@ -1439,11 +1439,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS1_REG |= (byte)0x04;
+                    _STATUS1_REG |= 0x04;
                 }
                 else
                 {
-                    _STATUS1_REG &= (byte)0xFB;
+                    _STATUS1_REG &= 0xFB;
                 }
             }
             get
@@ -1461,11 +1461,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS1_REG |= (byte)0x02;
+                    _STATUS1_REG |= 0x02;
                 }
                 else
                 {
-                    _STATUS1_REG &= (byte)0xFD;
+                    _STATUS1_REG &= 0xFD;
                 }
             }
             get
@@ -1483,11 +1483,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS1_REG |= (byte)0x01;
+                    _STATUS1_REG |= 0x01;
                 }
                 else
                 {
-                    _STATUS1_REG &= (byte)0xFE;
+                    _STATUS1_REG &= 0xFE;
                 }
             }
             get
@@ -1515,11 +1515,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS2_REG |= (byte)0x80;
+                    _STATUS2_REG |= 0x80;
                 }
                 else
                 {
-                    _STATUS2_REG &= (byte)0x7F;
+                    _STATUS2_REG &= 0x7F;
                 }
             }
             get
@@ -1537,11 +1537,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS2_REG |= (byte)0x40;
+                    _STATUS2_REG |= 0x40;
                 }
                 else
                 {
-                    _STATUS2_REG &= (byte)0xBF;
+                    _STATUS2_REG &= 0xBF;
                 }
             }
             get
@@ -1559,11 +1559,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS2_REG |= (byte)0x20;
+                    _STATUS2_REG |= 0x20;
                 }
                 else
                 {
-                    _STATUS2_REG &= (byte)0xDF;
+                    _STATUS2_REG &= 0xDF;
                 }
             }
             get
@@ -1581,11 +1581,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS2_REG |= (byte)0x10;
+                    _STATUS2_REG |= 0x10;
                 }
                 else
                 {
-                    _STATUS2_REG &= (byte)0xEF;
+                    _STATUS2_REG &= 0xEF;
                 }
             }
             get
@@ -1603,11 +1603,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS2_REG |= (byte)0x08;
+                    _STATUS2_REG |= 0x08;
                 }
                 else
                 {
-                    _STATUS2_REG &= (byte)0xF7;
+                    _STATUS2_REG &= 0xF7;
                 }
             }
             get
@@ -1625,11 +1625,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS2_REG |= (byte)0x04;
+                    _STATUS2_REG |= 0x04;
                 }
                 else
                 {
-                    _STATUS2_REG &= (byte)0xFB;
+                    _STATUS2_REG &= 0xFB;
                 }
             }
             get
@@ -1647,11 +1647,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS2_REG |= (byte)0x02;
+                    _STATUS2_REG |= 0x02;
                 }
                 else
                 {
-                    _STATUS2_REG &= (byte)0xFD;
+                    _STATUS2_REG &= 0xFD;
                 }
             }
             get
@@ -1669,11 +1669,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS2_REG |= (byte)0x01;
+                    _STATUS2_REG |= 0x01;
                 }
                 else
                 {
-                    _STATUS2_REG &= (byte)0xFE;
+                    _STATUS2_REG &= 0xFE;
                 }
             }
             get
@@ -1702,11 +1702,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS3_REG |= (byte)0x80;
+                    _STATUS3_REG |= 0x80;
                 }
                 else
                 {
-                    _STATUS3_REG &= (byte)0x7F;
+                    _STATUS3_REG &= 0x7F;
                 }
             }
             get
@@ -1724,11 +1724,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS3_REG |= (byte)0x40;
+                    _STATUS3_REG |= 0x40;
                 }
                 else
                 {
-                    _STATUS3_REG &= (byte)0xBF;
+                    _STATUS3_REG &= 0xBF;
                 }
             }
             get
@@ -1746,11 +1746,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS3_REG |= (byte)0x20;
+                    _STATUS3_REG |= 0x20;
                 }
                 else
                 {
-                    _STATUS3_REG &= (byte)0xDF;
+                    _STATUS3_REG &= 0xDF;
                 }
             }
             get
@@ -1768,11 +1768,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS3_REG |= (byte)0x10;
+                    _STATUS3_REG |= 0x10;
                 }
                 else
                 {
-                    _STATUS3_REG &= (byte)0xEF;
+                    _STATUS3_REG &= 0xEF;
                 }
             }
             get
@@ -1790,11 +1790,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS3_REG |= (byte)0x08;
+                    _STATUS3_REG |= 0x08;
                 }
                 else
                 {
-                    _STATUS3_REG &= (byte)0xF7;
+                    _STATUS3_REG &= 0xF7;
                 }
             }
             get
@@ -1812,11 +1812,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS3_REG |= (byte)0x02;
+                    _STATUS3_REG |= 0x02;
                 }
                 else
                 {
-                    _STATUS3_REG &= (byte)0xFD;
+                    _STATUS3_REG &= 0xFD;
                 }
             }
             get
@@ -1834,11 +1834,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _STATUS3_REG |= (byte)0x01;
+                    _STATUS3_REG |= 0x01;
                 }
                 else
                 {
-                    _STATUS3_REG &= (byte)0xFE;
+                    _STATUS3_REG &= 0xFE;
                 }
             }
             get
@@ -1866,11 +1866,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _CTRL_REG |= (byte)0x40;
+                    _CTRL_REG |= 0x40;
                 }
                 else
                 {
-                    _CTRL_REG &= (byte)0xBF;
+                    _CTRL_REG &= 0xBF;
                 }
             }
             get
@@ -1888,11 +1888,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _CTRL_REG |= (byte)0x20;
+                    _CTRL_REG |= 0x20;
                 }
                 else
                 {
-                    _CTRL_REG &= (byte)0xDF;
+                    _CTRL_REG &= 0xDF;
                 }
             }
             get
@@ -1910,11 +1910,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _CTRL_REG |= (byte)0x10;
+                    _CTRL_REG |= 0x10;
                 }
                 else
                 {
-                    _CTRL_REG &= (byte)0xEF;
+                    _CTRL_REG &= 0xEF;
                 }
             }
             get
@@ -1932,11 +1932,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _CTRL_REG |= (byte)0x08;
+                    _CTRL_REG |= 0x08;
                 }
                 else
                 {
-                    _CTRL_REG &= (byte)0xF7;
+                    _CTRL_REG &= 0xF7;
                 }
             }
             get
@@ -1954,11 +1954,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _CTRL_REG |= (byte)0x04;
+                    _CTRL_REG |= 0x04;
                 }
                 else
                 {
-                    _CTRL_REG &= (byte)0xFB;
+                    _CTRL_REG &= 0xFB;
                 }
             }
             get
@@ -1976,11 +1976,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _CTRL_REG |= (byte)0x02;
+                    _CTRL_REG |= 0x02;
                 }
                 else
                 {
-                    _CTRL_REG &= (byte)0xFD;
+                    _CTRL_REG &= 0xFD;
                 }
             }
             get
@@ -1998,11 +1998,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _CTRL_REG |= (byte)0x01;
+                    _CTRL_REG |= 0x01;
                 }
                 else
                 {
-                    _CTRL_REG &= (byte)0xFE;
+                    _CTRL_REG &= 0xFE;
                 }
             }
             get
@@ -2134,11 +2134,11 @@ namespace SM5416_CHG_CTL_REGS
             {
                 if (value)
                 {
-                    _CHG_CTRL1_REG |= (byte)0x80;
+                    _CHG_CTRL1_REG |= 0x80;
                 }
                 else
                 {
-                    _CHG_CTRL1_REG &= (byte)0x7F;
+                    _CHG_CTRL1_REG &= 0x7F;
                 }
             }
             get

@@ -14,12 +14,12 @@ private void chbxINT3maskD2_Click(object sender, EventArgs e)
 // from code raises no Click, so the register and the host stay untouched.
 if (chbxINT3maskD2.Checked)
 {
-SM5416_REGS.INT3_Mask_Register |= (byte)4;
+SM5416_REGS.INT3_Mask_Register |= 0x04;
 }
 else
 {
-// 255-4 is 251 (binary 11111011), so the AND clears only bit 2.
-SM5416_REGS.INT3_Mask_Register &= (byte)(255-4);
+// 0xFB is 11111011 in binary, so the AND clears only bit 2.
+SM5416_REGS.INT3_Mask_Register &= 0xFB;
 }
 
 // The register is updated before listeners run, so a handler that reads it sees the new value. A
@@ -36,11 +36,11 @@ private void chbxINT3maskD1_Click(object sender, EventArgs e)
 {
 if (chbxINT3maskD1.Checked)
 {
-SM5416_REGS.INT3_Mask_Register |= (byte)2;
+SM5416_REGS.INT3_Mask_Register |= 0x02;
 }
 else
 {
-SM5416_REGS.INT3_Mask_Register &= (byte)(255-2);
+SM5416_REGS.INT3_Mask_Register &= 0xFD;
 }
 
 if (INT3_D1_MaskBit_Clicked != null)
@@ -55,11 +55,11 @@ private void chbxINT3maskD0_Click(object sender, EventArgs e)
 {
 if (chbxINT3maskD0.Checked)
 {
-SM5416_REGS.INT3_Mask_Register |= (byte)1;
+SM5416_REGS.INT3_Mask_Register |= 0x01;
 }
 else
 {
-SM5416_REGS.INT3_Mask_Register &= (byte)(255-1);
+SM5416_REGS.INT3_Mask_Register &= 0xFE;
 }
 
 if (INT3_D0_MaskBit_Clicked != null)
@@ -78,11 +78,11 @@ private void chbxSYS_OVP_Select_Click(object sender, EventArgs e)
 {
 if (chbxSYS_OVP_Select.Checked)
 {
-Control_Register |= (byte)64;
+Control_Register |= 0x40;
 }
 else
 {
-Control_Register &= (byte)(255-64);
+Control_Register &= 0xBF;
 }
 
 if (OVP_Select_Clicked != null)
@@ -97,11 +97,11 @@ private void chbxSYS_AICL_Enable_Click(object sender, EventArgs e)
 {
 if (chbxSYS_AICL_Enable.Checked)
 {
-Control_Register |= (byte)32;
+Control_Register |= 0x20;
 }
 else
 {
-Control_Register &= (byte)(255-32);
+Control_Register &= 0xDF;
 }
 
 if (AICL_Enable_Clicked != null)
@@ -116,11 +116,11 @@ private void chbxSYS_Q4FET_Disable_Click(object sender, EventArgs e)
 {
 if (chbxSYS_Q4FET_Disable.Checked)
 {
-Control_Register |= (byte)16;
+Control_Register |= 0x10;
 }
 else
 {
-Control_Register &= (byte)(255-16);
+Control_Register &= 0xEF;
 }
 
 if (BATFET_Disable_Clicked != null)
@@ -135,11 +135,11 @@ private void chbxSYS_Software_Reset_Click(object sender, EventArgs e)
 {
 if (chbxSYS_Software_Reset.Checked)
 {
-Control_Register |= (byte)8;
+Control_Register |= 0x08;
 }
 else
 {
-Control_Register &= (byte)(255-8);
+Control_Register &= 0xF7;
 }
 
 if (Software_Reset_Clicked != null)
@@ -154,11 +154,11 @@ private void chbxSYS_Suspend_Click(object sender, EventArgs e)
 {
 if (chbxSYS_Suspend.Checked)
 {
-Control_Register |= (byte)4;
+Control_Register |= 0x04;
 }
 else
 {
-Control_Register &= (byte)(255-4);
+Control_Register &= 0xFB;
 }
 
 if (Suspend_Clicked != null)
@@ -173,11 +173,11 @@ private void chbxSYS_Charger_Enable_Click(object sender, EventArgs e)
 {
 if (chbxSYS_Charger_Enable.Checked)
 {
-Control_Register |= (byte)2;
+Control_Register |= 0x02;
 }
 else
 {
-Control_Register &= (byte)(255-2);
+Control_Register &= 0xFD;
 }
 
 if (Charger_Enable_Clicked != null)
@@ -192,11 +192,11 @@ private void chbxSYS_OTGBoost_Enable_Click(object sender, EventArgs e)
 {
 if (chbxSYS_OTGBoost_Enable.Checked)
 {
-Control_Register |= (byte)1;
+Control_Register |= 0x01;
 }
 else
 {
-Control_Register &= (byte)(255-1);
+Control_Register &= 0xFE;
 }
 
 if (OTG_Boost_Enable_Clicked != null)
@@ -248,12 +248,12 @@ private void chbxCHG_CTL1_autostop_Click(object sender, EventArgs e)
 {
 if (chbxCHG_CTL1_autostop.Checked)
 {
-// Bit 7 (128) of Charger_Control1_Register. 255-128 is 127, which clears that bit alone.
-Charger_Control1_Register |= (byte)128;
+// Bit 7 (0x80) of Charger_Control1_Register. 0x7F clears that bit alone.
+Charger_Control1_Register |= 0x80;
 }
 else
 {
-Charger_Control1_Register &= (byte)(255-128);
+Charger_Control1_Register &= 0x7F;
 }
 if (Autostop_Clicked != null)
 {

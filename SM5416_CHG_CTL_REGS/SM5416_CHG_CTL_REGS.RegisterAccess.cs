@@ -329,64 +329,64 @@ namespace SM5416_CHG_CTL_REGS
 		{
 			switch( Register )
 			{
-				case 0x00:
+				case INT1_REGADDR:
 					INT1_Register = Data;
 					break;
-				case 0x01:
+				case INT2_REGADDR:
 					INT2_Register = Data;
 					break;
-				case 0x02:
+				case INT3_REGADDR:
 					INT3_Register = Data;
 					break;
 
 				// Interrupt mask registers, one for each interrupt register above.
-				case 0x03:
+				case INT1_MASK_REGADDR:
 					INT1_Mask_Register = Data;
 					break;
-				case 0x04:
+				case INT2_MASK_REGADDR:
 					INT2_Mask_Register = Data;
 					break;
-				case 0x05:
+				case INT3_MASK_REGADDR:
 					INT3_Mask_Register = Data;
 					break;
 
 				// Status registers.
-				case 0x06:
+				case STATUS1_REGADDR:
 					Status1_Register = Data;
 					break;
-                case 0x07:
+                case STATUS2_REGADDR:
 					Status2_Register = Data;
 					break;
-                case 0x08:
+                case STATUS3_REGADDR:
 					Status3_Register = Data;
 					break;
 
                 // Control and charger control registers.
-                case 0x09:
+                case SYS_CTL_REGADDR:
 					Control_Register = Data;
 					break;
-                case 0x0A:
+                case VBUS_CTL_REGADDR:
 					VBUS_Control_Register = Data;
 					break;
-                case 0x0B:
+                case WPCIN_CTL_REGADDR:
 					WPCIN_Control_Register = Data;
 					break;
-				case 0x0C:
+				case CHG_CTL1_REGADDR:
 					Charger_Control1_Register = Data;
 					break;
-                case 0x0D:
+                case CHG_CTL2_REGADDR:
 					Charger_Control2_Register = Data;
 					break;
-                case 0x0E:
+                case CHG_CTL3_REGADDR:
 					Charger_Control3_Register = Data;
 					break;
-                case 0x0F:
+                case CHG_CTL4_REGADDR:
 					Charger_Control4_Register = Data;
 					break;
-                case 0x10:
+                case CHG_CTL5_REGADDR:
 					Charger_Control5_Register = Data;
 					break;
-                case 0x11:
+                case CHG_CTL6_REGADDR:
 					Charger_Control6_Register = Data;
 					break;
 			}
@@ -403,61 +403,61 @@ namespace SM5416_CHG_CTL_REGS
 
 			switch( Register )
 			{
-                case 0x00:
+                case INT1_REGADDR:
 					result = INT1_Register;
 					break;
-				case 0x01:
+				case INT2_REGADDR:
 					result = INT2_Register;
 					break;
-				case 0x02:
+				case INT3_REGADDR:
 					result = INT3_Register;
 					break;
 
-				case 0x03:
+				case INT1_MASK_REGADDR:
 					result = INT1_Mask_Register;
 					break;
-				case 0x04:
+				case INT2_MASK_REGADDR:
 					result = INT2_Mask_Register;
 					break;
-				case 0x05:
+				case INT3_MASK_REGADDR:
 					result = INT3_Mask_Register;
 					break;
 
-				case 0x06:
+				case STATUS1_REGADDR:
 					result = Status1_Register;
 					break;
-                case 0x07:
+                case STATUS2_REGADDR:
 					result = Status2_Register;
 					break;
-                case 0x08:
+                case STATUS3_REGADDR:
 					result = Status3_Register;
 					break;
 
-                case 0x09:
+                case SYS_CTL_REGADDR:
 					result = Control_Register;
 					break;
-                case 0x0A:
+                case VBUS_CTL_REGADDR:
 					result = VBUS_Control_Register;
 					break;
-                case 0x0B:
+                case WPCIN_CTL_REGADDR:
 					result = WPCIN_Control_Register;
 					break;
-                case 0x0C:
+                case CHG_CTL1_REGADDR:
 					result = Charger_Control1_Register;
 					break;
-                case 0x0D:
+                case CHG_CTL2_REGADDR:
 					result = Charger_Control2_Register;
 					break;
-                case 0x0E:
+                case CHG_CTL3_REGADDR:
 					result = Charger_Control3_Register;
 					break;
-                case 0x0F:
+                case CHG_CTL4_REGADDR:
 					result = Charger_Control4_Register;
 					break;
-                case 0x10:
+                case CHG_CTL5_REGADDR:
 					result = Charger_Control5_Register;
 					break;
-                case 0x11:
+                case CHG_CTL6_REGADDR:
 					result = Charger_Control6_Register;
 					break;
 			}

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using SM5416_CHG_CTL_REGS;
 
 namespace SM5416_CHG_CTL_REGS
 {
