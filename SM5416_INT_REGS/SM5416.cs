@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 
 namespace SM5416_INT_REGS
 {
