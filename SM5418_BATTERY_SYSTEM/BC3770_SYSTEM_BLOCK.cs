@@ -1120,11 +1120,11 @@ namespace SM5418_BATTERY_SYSTEM
 
                 // All coordinates are offsets from this origin. For example, the chip box spans x
                 // 20 to 140 and y 120 to 300.
-                float BQ3770_X = 20.0f;
-                float BQ3770_Y = 120.0f;
+                float BC3770_X = 20.0f;
+                float BC3770_Y = 120.0f;
 
                 // This gives y = 185, the height of the horizontal VBUS trace into the switch.
-                float USB_Voltage_Y = BQ3770_Y + 65.0f;
+                float USB_Voltage_Y = BC3770_Y + 65.0f;
                 // An arc starting at 180° and sweeping 180° draws the upper half of each ellipse.
                 // The four arcs at 10 px steps make a row of bumps from x 170 to about 211.
                 float Charger_SW_Angle = 180.0f;
@@ -1133,166 +1133,166 @@ namespace SM5418_BATTERY_SYSTEM
                 float Charger_SW_Height = 180.0f;
 
                 // These centres are computed once, while v_offset is still 0. With these numbers
-                // BQ3770_Font_H = 80 and BQ3770_Font_V = 210. Later changes to v_offset do not
+                // BC3770_Font_H = 80 and BC3770_Font_V = 210. Later changes to v_offset do not
                 // move them, so the battery labels add v_offset explicitly.
-                float BQ3770_Font_H = BQ3770_X + Charger_SW_Width / 2;
-                float BQ3770_Font_V = BQ3770_Y + Charger_SW_Height / 2 + v_offset;
+                float BC3770_Font_H = BC3770_X + Charger_SW_Width / 2;
+                float BC3770_Font_V = BC3770_Y + Charger_SW_Height / 2 + v_offset;
 
                 float DCDC_SW_Width = 110;
                 float DCDC_SW_Height = 70;
 
-                float DCDC_SW_Font_H = BQ3770_X + DCDC_SW_Width / 2;
-                float DCDC_SW_Font_V = BQ3770_Y + DCDC_SW_Height / 2 + v_offset;
+                float DCDC_SW_Font_H = BC3770_X + DCDC_SW_Width / 2;
+                float DCDC_SW_Font_V = BC3770_Y + DCDC_SW_Height / 2 + v_offset;
 
                 float Charger_Width = 110;
                 float Charger_Height = 70;
 
-                float Charger_Font_H = BQ3770_X + Charger_Width / 2;
-                float Charger_Font_V = BQ3770_Y + Charger_Height / 2 + v_offset;
+                float Charger_Font_H = BC3770_X + Charger_Width / 2;
+                float Charger_Font_V = BC3770_Y + Charger_Height / 2 + v_offset;
 
                 float System_Width = 100;
                 float System_Height = 80;
 
-                float System_Font_H = BQ3770_X + System_Width / 2;
-                float System_Font_V = BQ3770_Y + System_Height / 2 + v_offset;
+                float System_Font_H = BC3770_X + System_Width / 2;
+                float System_Font_V = BC3770_Y + System_Height / 2 + v_offset;
 
                 float Battery_Width = 50;
                 float Battery_Height = 100;
 
-                float Battery_Font_H = BQ3770_X + Battery_Width / 2;
-                float Battery_Font_V = BQ3770_Y + Battery_Height / 2 + v_offset;
+                float Battery_Font_H = BC3770_X + Battery_Width / 2;
+                float Battery_Font_V = BC3770_Y + Battery_Height / 2 + v_offset;
 
-                gfx.FillRectangle(Fill(Base_Color), BQ3770_X + 38, BQ3770_Y - 103, 50, 20);
-                gfx.DrawString("VBUS", BLOCK_FONT, BLACK_BRUSH, BQ3770_X + 38, BQ3770_Y - 102);
+                gfx.FillRectangle(Fill(Base_Color), BC3770_X + 38, BC3770_Y - 103, 50, 20);
+                gfx.DrawString("VBUS", BLOCK_FONT, BLACK_BRUSH, BC3770_X + 38, BC3770_Y - 102);
                 // Horizonat Trace from VBUS
-                gfx.DrawEllipse(ARROW_TRACE, BQ3770_X + 54, BQ3770_Y - 80, 10.5f, 10.5f);
+                gfx.DrawEllipse(ARROW_TRACE, BC3770_X + 54, BC3770_Y - 80, 10.5f, 10.5f);
                 // Vertical Trace from VBUS
                 if (OTG_Boost_Enable)
-                    gfx.DrawLine(CURRENT_MARKER, new PointF(BQ3770_X + 60, BQ3770_Y + 30), new PointF(BQ3770_X + 60, BQ3770_Y - 70));
+                    gfx.DrawLine(CURRENT_MARKER, new PointF(BC3770_X + 60, BC3770_Y + 30), new PointF(BC3770_X + 60, BC3770_Y - 70));
                 else
-                    gfx.DrawLine(ARROW_TRACE, new PointF(BQ3770_X + 60, BQ3770_Y - 70), new PointF(BQ3770_X + 60, BQ3770_Y + 30));
+                    gfx.DrawLine(ARROW_TRACE, new PointF(BC3770_X + 60, BC3770_Y - 70), new PointF(BC3770_X + 60, BC3770_Y + 30));
                 // Send trace from VBUS to Internal Switch
-                gfx.DrawLine(ARROW_TRACE, new PointF(BQ3770_X + 60, USB_Voltage_Y), new PointF(BQ3770_X + 150, USB_Voltage_Y));
-                gfx.DrawArc(ARROW_TRACE, new RectangleF(BQ3770_X + 150, USB_Voltage_Y - 10, 11, 20), Charger_SW_Angle, Charger_SW_Sweep);
-                gfx.DrawArc(ARROW_TRACE, new RectangleF(BQ3770_X + 160, USB_Voltage_Y - 10, 11, 20), Charger_SW_Angle, Charger_SW_Sweep);
-                gfx.DrawArc(ARROW_TRACE, new RectangleF(BQ3770_X + 170, USB_Voltage_Y - 10, 11, 20), Charger_SW_Angle, Charger_SW_Sweep);
-                gfx.DrawArc(ARROW_TRACE, new RectangleF(BQ3770_X + 180, USB_Voltage_Y - 10, 11, 20), Charger_SW_Angle, Charger_SW_Sweep);
-                gfx.DrawLine(ARROW_TRACE, new PointF(BQ3770_X + 190, USB_Voltage_Y), new PointF(BQ3770_X + 240, USB_Voltage_Y));
-                gfx.FillEllipse(BLACK_BRUSH, new RectangleF(BQ3770_X + 210, USB_Voltage_Y - 4, 7, 7));
+                gfx.DrawLine(ARROW_TRACE, new PointF(BC3770_X + 60, USB_Voltage_Y), new PointF(BC3770_X + 150, USB_Voltage_Y));
+                gfx.DrawArc(ARROW_TRACE, new RectangleF(BC3770_X + 150, USB_Voltage_Y - 10, 11, 20), Charger_SW_Angle, Charger_SW_Sweep);
+                gfx.DrawArc(ARROW_TRACE, new RectangleF(BC3770_X + 160, USB_Voltage_Y - 10, 11, 20), Charger_SW_Angle, Charger_SW_Sweep);
+                gfx.DrawArc(ARROW_TRACE, new RectangleF(BC3770_X + 170, USB_Voltage_Y - 10, 11, 20), Charger_SW_Angle, Charger_SW_Sweep);
+                gfx.DrawArc(ARROW_TRACE, new RectangleF(BC3770_X + 180, USB_Voltage_Y - 10, 11, 20), Charger_SW_Angle, Charger_SW_Sweep);
+                gfx.DrawLine(ARROW_TRACE, new PointF(BC3770_X + 190, USB_Voltage_Y), new PointF(BC3770_X + 240, USB_Voltage_Y));
+                gfx.FillEllipse(BLACK_BRUSH, new RectangleF(BC3770_X + 210, USB_Voltage_Y - 4, 7, 7));
                 // The vertical drop at x 234 and the horizontal run at y 235 swap which segment
                 // carries the arrow cap. They also swap point order, so the arrow follows the OTG
                 // or charge direction.
                 if (OTG_Boost_Enable)
                 {   // Make the trace shaded to high light the current flow
-                    gfx.DrawLine(CURRENT_MARKER, new PointF(BQ3770_X + 214, USB_Voltage_Y + 50), new PointF(BQ3770_X + 214, USB_Voltage_Y));
-                    gfx.DrawLine(ARROW_TRACE, new PointF(BQ3770_X + 215, USB_Voltage_Y + 50), new PointF(BQ3770_X + 122, USB_Voltage_Y + 50));
+                    gfx.DrawLine(CURRENT_MARKER, new PointF(BC3770_X + 214, USB_Voltage_Y + 50), new PointF(BC3770_X + 214, USB_Voltage_Y));
+                    gfx.DrawLine(ARROW_TRACE, new PointF(BC3770_X + 215, USB_Voltage_Y + 50), new PointF(BC3770_X + 122, USB_Voltage_Y + 50));
                 }
                 else
                 {
-                    gfx.DrawLine(ARROW_TRACE, new PointF(BQ3770_X + 214, USB_Voltage_Y), new PointF(BQ3770_X + 214, USB_Voltage_Y + 50));                    
-                    gfx.DrawLine(CURRENT_MARKER, new PointF(BQ3770_X + 215, USB_Voltage_Y + 50), new PointF(BQ3770_X + 122, USB_Voltage_Y + 50)); 
+                    gfx.DrawLine(ARROW_TRACE, new PointF(BC3770_X + 214, USB_Voltage_Y), new PointF(BC3770_X + 214, USB_Voltage_Y + 50));                    
+                    gfx.DrawLine(CURRENT_MARKER, new PointF(BC3770_X + 215, USB_Voltage_Y + 50), new PointF(BC3770_X + 122, USB_Voltage_Y + 50)); 
                     
                 }
                 // Horizonal Trace from Internal Switch or Battery Charger to DCDC Converter and System
-                gfx.DrawLine(CURRENT_MARKER, new PointF(BQ3770_X + 239, USB_Voltage_Y), new PointF(BQ3770_X + 239, USB_Voltage_Y + 131));
+                gfx.DrawLine(CURRENT_MARKER, new PointF(BC3770_X + 239, USB_Voltage_Y), new PointF(BC3770_X + 239, USB_Voltage_Y + 131));
 
-                // Vertical Trace from system to BQ3770
-                gfx.DrawLine(ARROW_TRACE, new PointF(BQ3770_X + 239, BQ3770_Y + 280), new PointF(BQ3770_X + 239, BQ3770_Y + 310));
+                // Vertical Trace from system to BC3770
+                gfx.DrawLine(ARROW_TRACE, new PointF(BC3770_X + 239, BC3770_Y + 280), new PointF(BC3770_X + 239, BC3770_Y + 310));
                 // These four segments outline a down-pointing triangle between y 430 and y 440. It
                 // is drawn by hand rather than with an end cap.
-                gfx.DrawLine(ARROW_TRACE, new PointF(BQ3770_X + 239, BQ3770_Y + 310), new PointF(BQ3770_X + 250, BQ3770_Y + 310));
-                gfx.DrawLine(ARROW_TRACE, new PointF(BQ3770_X + 249, BQ3770_Y + 310), new PointF(BQ3770_X + 239, BQ3770_Y + 320));
-                gfx.DrawLine(ARROW_TRACE, new PointF(BQ3770_X + 239, BQ3770_Y + 320), new PointF(BQ3770_X + 229, BQ3770_Y + 310));
-                gfx.DrawLine(ARROW_TRACE, new PointF(BQ3770_X + 228, BQ3770_Y + 310), new PointF(BQ3770_X + 239, BQ3770_Y + 310)); 
+                gfx.DrawLine(ARROW_TRACE, new PointF(BC3770_X + 239, BC3770_Y + 310), new PointF(BC3770_X + 250, BC3770_Y + 310));
+                gfx.DrawLine(ARROW_TRACE, new PointF(BC3770_X + 249, BC3770_Y + 310), new PointF(BC3770_X + 239, BC3770_Y + 320));
+                gfx.DrawLine(ARROW_TRACE, new PointF(BC3770_X + 239, BC3770_Y + 320), new PointF(BC3770_X + 229, BC3770_Y + 310));
+                gfx.DrawLine(ARROW_TRACE, new PointF(BC3770_X + 228, BC3770_Y + 310), new PointF(BC3770_X + 239, BC3770_Y + 310)); 
 
                 // Horizonal Trace from Battery Charger to Battery            
                 if(Battery_Current < 0)
-                    gfx.DrawLine(CURRENT_MARKER, new PointF(BQ3770_X + 60, USB_Voltage_Y + 231), new PointF(BQ3770_X + 60, USB_Voltage_Y + 115));
+                    gfx.DrawLine(CURRENT_MARKER, new PointF(BC3770_X + 60, USB_Voltage_Y + 231), new PointF(BC3770_X + 60, USB_Voltage_Y + 115));
                 else
-                    gfx.DrawLine(CURRENT_MARKER, new PointF(BQ3770_X + 60, USB_Voltage_Y + 115), new PointF(BQ3770_X + 60, USB_Voltage_Y + 231));
+                    gfx.DrawLine(CURRENT_MARKER, new PointF(BC3770_X + 60, USB_Voltage_Y + 115), new PointF(BC3770_X + 60, USB_Voltage_Y + 231));
             
-                gfx.DrawLine(ARROW_TRACE, new PointF(BQ3770_X + 59, BQ3770_Y + 400), new PointF(BQ3770_X + 59, BQ3770_Y + 430));
+                gfx.DrawLine(ARROW_TRACE, new PointF(BC3770_X + 59, BC3770_Y + 400), new PointF(BC3770_X + 59, BC3770_Y + 430));
 
                 // This is the same hand-drawn triangle shape as above, here at x 79 below the
                 // battery, between y 430 and y 440.
-                gfx.DrawLine(ARROW_TRACE, new PointF(BQ3770_X + 59, BQ3770_Y + 430), new PointF(BQ3770_X + 70, BQ3770_Y + 430));
-                gfx.DrawLine(ARROW_TRACE, new PointF(BQ3770_X + 69, BQ3770_Y + 430), new PointF(BQ3770_X + 59, BQ3770_Y + 440));
-                gfx.DrawLine(ARROW_TRACE, new PointF(BQ3770_X + 59, BQ3770_Y + 440), new PointF(BQ3770_X + 49, BQ3770_Y + 430));
-                gfx.DrawLine(ARROW_TRACE, new PointF(BQ3770_X + 48, BQ3770_Y + 430), new PointF(BQ3770_X + 59, BQ3770_Y + 430));              
+                gfx.DrawLine(ARROW_TRACE, new PointF(BC3770_X + 59, BC3770_Y + 430), new PointF(BC3770_X + 70, BC3770_Y + 430));
+                gfx.DrawLine(ARROW_TRACE, new PointF(BC3770_X + 69, BC3770_Y + 430), new PointF(BC3770_X + 59, BC3770_Y + 440));
+                gfx.DrawLine(ARROW_TRACE, new PointF(BC3770_X + 59, BC3770_Y + 440), new PointF(BC3770_X + 49, BC3770_Y + 430));
+                gfx.DrawLine(ARROW_TRACE, new PointF(BC3770_X + 48, BC3770_Y + 430), new PointF(BC3770_X + 59, BC3770_Y + 430));              
 
 
-                // BQ3770 and internala DCDC Switch
-                gfx.DrawRectangle(SHADED_TRACE, BQ3770_X, BQ3770_Y, Charger_SW_Width, Charger_SW_Height);
-                gfx.FillRectangle(Fill(BC3770_Fill_Color), BQ3770_X, BQ3770_Y, Charger_SW_Width, Charger_SW_Height);
-                gfx.DrawString("BC3770", BLOCK_FONT, FONT_BRUSH, BQ3770_Font_H - 30, BQ3770_Font_V - 10);
+                // BC3770 and internala DCDC Switch
+                gfx.DrawRectangle(SHADED_TRACE, BC3770_X, BC3770_Y, Charger_SW_Width, Charger_SW_Height);
+                gfx.FillRectangle(Fill(BC3770_Fill_Color), BC3770_X, BC3770_Y, Charger_SW_Width, Charger_SW_Height);
+                gfx.DrawString("BC3770", BLOCK_FONT, FONT_BRUSH, BC3770_Font_H - 30, BC3770_Font_V - 10);
                 // The top inner block shows either the OTG boost or the buck label. The fill
                 // colour comes from Boost_Fill_Color or Buck_Fill_Color to match.
                 if(OTG_Boost_Enable)
                 {
-                    gfx.FillRectangle(Fill(Boost_Fill_Color), BQ3770_X + 5, BQ3770_Y + 5, DCDC_SW_Width, DCDC_SW_Height);
+                    gfx.FillRectangle(Fill(Boost_Fill_Color), BC3770_X + 5, BC3770_Y + 5, DCDC_SW_Width, DCDC_SW_Height);
                     gfx.DrawString("OTG BOOST", BLOCK_FONT, FONT_BRUSH, DCDC_SW_Font_H - 40, DCDC_SW_Font_V - 5);
                 }
                 else
                 {
-                    gfx.FillRectangle(Fill(Buck_Fill_Color), BQ3770_X + 5, BQ3770_Y + 5, DCDC_SW_Width, DCDC_SW_Height);
+                    gfx.FillRectangle(Fill(Buck_Fill_Color), BC3770_X + 5, BC3770_Y + 5, DCDC_SW_Width, DCDC_SW_Height);
                     gfx.DrawString("BUCK", BLOCK_FONT, FONT_BRUSH, DCDC_SW_Font_H - 18, DCDC_SW_Font_V - 5);
                 }
                     
-                gfx.DrawString("VBUS", SMALL_FONT, FONT_BRUSH, BQ3770_Font_H - 17, BQ3770_Font_V - 85);
-                gfx.DrawString("LX", SMALL_FONT, FONT_BRUSH, BQ3770_Font_H + 36, BQ3770_Font_V - 32);
+                gfx.DrawString("VBUS", SMALL_FONT, FONT_BRUSH, BC3770_Font_H - 17, BC3770_Font_V - 85);
+                gfx.DrawString("LX", SMALL_FONT, FONT_BRUSH, BC3770_Font_H + 36, BC3770_Font_V - 32);
 
                 // When the charger is disabled, the block uses a fixed Gainsboro fill and gray
                 // text, whatever Charger_Fill_Color holds.
                 if (Charger_Enable)
                 {
-                    gfx.FillRectangle(Fill(Charger_Fill_Color), BQ3770_X + 5, BQ3770_Y + 105, 110, 70);
-                    gfx.DrawString("VSYS", SMALL_FONT, FONT_BRUSH, BQ3770_Font_H + 20, BQ3770_Font_V + 18);
+                    gfx.FillRectangle(Fill(Charger_Fill_Color), BC3770_X + 5, BC3770_Y + 105, 110, 70);
+                    gfx.DrawString("VSYS", SMALL_FONT, FONT_BRUSH, BC3770_Font_H + 20, BC3770_Font_V + 18);
                     gfx.DrawString("CHARGER", BLOCK_FONT, FONT_BRUSH, Charger_Font_H - 35, Charger_Font_V + 95);
-                    gfx.DrawString("CHGOUT", SMALL_FONT, FONT_BRUSH, BQ3770_Font_H - 25, BQ3770_Font_V + 70);
+                    gfx.DrawString("CHGOUT", SMALL_FONT, FONT_BRUSH, BC3770_Font_H - 25, BC3770_Font_V + 70);
                 }
                 else
                 {
-                    gfx.FillRectangle(Fill(Color.Gainsboro), BQ3770_X + 5, BQ3770_Y + 105, 110, 70);
-                    gfx.DrawString("VSYS", SMALL_FONT, INACTIVE_FONT, BQ3770_Font_H + 20, BQ3770_Font_V + 18);
+                    gfx.FillRectangle(Fill(Color.Gainsboro), BC3770_X + 5, BC3770_Y + 105, 110, 70);
+                    gfx.DrawString("VSYS", SMALL_FONT, INACTIVE_FONT, BC3770_Font_H + 20, BC3770_Font_V + 18);
                     gfx.DrawString("OFF", BLOCK_FONT, INACTIVE_FONT, Charger_Font_H - 15, Charger_Font_V + 95);
-                    gfx.DrawString("CHGOUT", SMALL_FONT, INACTIVE_FONT, BQ3770_Font_H - 25, BQ3770_Font_V + 70);                    
+                    gfx.DrawString("CHGOUT", SMALL_FONT, INACTIVE_FONT, BC3770_Font_H - 25, BC3770_Font_V + 70);                    
                 }
 
                 // A Base_Color patch sits behind each value label so the text reads against the
                 // background colour rather than the panel colour.
-                gfx.FillRectangle(Fill(Base_Color), BQ3770_X + 85, h_offset + (BQ3770_Y - 78), 95, 25);
+                gfx.FillRectangle(Fill(Base_Color), BC3770_X + 85, h_offset + (BC3770_Y - 78), 95, 25);
                 // The "0.00" format always shows two decimals, so 5 gives "5.00 V". The current
                 // labels use "0.000", so 0.5 gives "0.500 A". The decimal separator follows the
                 // current culture.
-                gfx.DrawString("VBUS = " + USB_Voltage.ToString("0.00") + " V", SMALL_FONT, VOLTAGE_FONT, BQ3770_X + 88, h_offset + (BQ3770_Y - 72));
+                gfx.DrawString("VBUS = " + USB_Voltage.ToString("0.00") + " V", SMALL_FONT, VOLTAGE_FONT, BC3770_X + 88, h_offset + (BC3770_Y - 72));
                 // For USB, system and battery current, an exact zero draws no red marker; only the
                 // label shows the value.
                 if (USB_Current > 0)
-                    gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BQ3770_X + 75, BQ3770_Y - 60), new PointF(BQ3770_X + 75, BQ3770_Y - 10));
+                    gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BC3770_X + 75, BC3770_Y - 60), new PointF(BC3770_X + 75, BC3770_Y - 10));
                 else if (USB_Current < 0)
-                    gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BQ3770_X + 75, BQ3770_Y - 20), new PointF(BQ3770_X + 75, BQ3770_Y - 70));
-                gfx.FillRectangle(Fill(Base_Color), BQ3770_X + 85, h_offset + (BQ3770_Y - 55), 95, 25);
-                gfx.DrawString("IBUS = " + USB_Current.ToString("0.000") + " A", SMALL_FONT, CURRENT_FONT, BQ3770_X + 88, h_offset + (BQ3770_Y - 50));
+                    gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BC3770_X + 75, BC3770_Y - 20), new PointF(BC3770_X + 75, BC3770_Y - 70));
+                gfx.FillRectangle(Fill(Base_Color), BC3770_X + 85, h_offset + (BC3770_Y - 55), 95, 25);
+                gfx.DrawString("IBUS = " + USB_Current.ToString("0.000") + " A", SMALL_FONT, CURRENT_FONT, BC3770_X + 88, h_offset + (BC3770_Y - 50));
 
                 // DC/DC System Boxes
                 h_offset = 200.0f;  // <<-- Set Horizontal Offset and Reset Vertical Offset
 
-                gfx.DrawRectangle(SHADED_TRACE, BQ3770_X + System_Width + 90, h_offset + v_offset + BQ3770_Y, System_Width, System_Height);
-                gfx.FillRectangle(Fill(System_Fill_Color), BQ3770_X + System_Width + 90, h_offset + v_offset + BQ3770_Y, System_Width, System_Height);
+                gfx.DrawRectangle(SHADED_TRACE, BC3770_X + System_Width + 90, h_offset + v_offset + BC3770_Y, System_Width, System_Height);
+                gfx.FillRectangle(Fill(System_Fill_Color), BC3770_X + System_Width + 90, h_offset + v_offset + BC3770_Y, System_Width, System_Height);
                 gfx.DrawString("+", BLOCK_FONT, FONT_BRUSH, System_Font_H + 181, h_offset + (System_Font_V - 40));
-                gfx.DrawString("SYSTEM", BLOCK_FONT, FONT_BRUSH, (BQ3770_X + 168) + (System_Font_H - 30), h_offset + (System_Font_V - 15));
-                gfx.DrawString("LOAD", BLOCK_FONT, FONT_BRUSH, (BQ3770_X + 178) + (System_Font_H - 30), h_offset + (15) + (System_Font_V - 15));
+                gfx.DrawString("SYSTEM", BLOCK_FONT, FONT_BRUSH, (BC3770_X + 168) + (System_Font_H - 30), h_offset + (System_Font_V - 15));
+                gfx.DrawString("LOAD", BLOCK_FONT, FONT_BRUSH, (BC3770_X + 178) + (System_Font_H - 30), h_offset + (15) + (System_Font_V - 15));
                 gfx.DrawString("-", BLOCK_FONT, FONT_BRUSH, System_Font_H + 184, h_offset + (System_Font_V + 22));
 
-                gfx.FillRectangle(Fill(Base_Color), BQ3770_X + 195, h_offset + (BQ3770_Y - 168), 100, 25);
+                gfx.FillRectangle(Fill(Base_Color), BC3770_X + 195, h_offset + (BC3770_Y - 168), 100, 25);
                 // With h_offset 200, this label sits at y 160.
-                gfx.DrawString("VSYS = " + System_Voltage.ToString("0.00") + " V", SMALL_FONT, VOLTAGE_FONT, BQ3770_X + 200, h_offset + (BQ3770_Y - 160));
+                gfx.DrawString("VSYS = " + System_Voltage.ToString("0.00") + " V", SMALL_FONT, VOLTAGE_FONT, BC3770_X + 200, h_offset + (BC3770_Y - 160));
                 if (System_Current > 0)
-                    gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BQ3770_X + 225, BQ3770_Y + 120), new PointF(BQ3770_X + 225, BQ3770_Y + 170));
+                    gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BC3770_X + 225, BC3770_Y + 120), new PointF(BC3770_X + 225, BC3770_Y + 170));
                 else if (System_Current < 0)
-                    gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BQ3770_X + 225, BQ3770_Y + 160), new PointF(BQ3770_X + 225, BQ3770_Y + 110));
-                gfx.FillRectangle(Fill(Base_Color), BQ3770_X + 127, h_offset + (BQ3770_Y - 77), 92, 30);
-                gfx.DrawString("ISYS = " + System_Current.ToString("0.000") + " A", SMALL_FONT, CURRENT_FONT, BQ3770_X + 128, h_offset + (BQ3770_Y - 68));
+                    gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BC3770_X + 225, BC3770_Y + 160), new PointF(BC3770_X + 225, BC3770_Y + 110));
+                gfx.FillRectangle(Fill(Base_Color), BC3770_X + 127, h_offset + (BC3770_Y - 77), 92, 30);
+                gfx.DrawString("ISYS = " + System_Current.ToString("0.000") + " A", SMALL_FONT, CURRENT_FONT, BC3770_X + 128, h_offset + (BC3770_Y - 68));
                 
 
                 // Battery Boxes
@@ -1303,16 +1303,16 @@ namespace SM5418_BATTERY_SYSTEM
                 // Gainsboro.
                 if(Battery_Attached_Status)
                 {
-                    gfx.DrawRectangle(SHADED_TRACE, BQ3770_X + 35, v_offset + h_offset + BQ3770_Y, Battery_Width, Battery_Height);
-                    gfx.FillRectangle(Fill(Battery_Fill_Color), BQ3770_X + 35, v_offset + h_offset + BQ3770_Y, Battery_Width, Battery_Height);
+                    gfx.DrawRectangle(SHADED_TRACE, BC3770_X + 35, v_offset + h_offset + BC3770_Y, Battery_Width, Battery_Height);
+                    gfx.FillRectangle(Fill(Battery_Fill_Color), BC3770_X + 35, v_offset + h_offset + BC3770_Y, Battery_Width, Battery_Height);
                     gfx.DrawString("+", BLOCK_FONT, FONT_BRUSH, Battery_Font_H + 27, v_offset + (Battery_Font_V - 50));
                     gfx.DrawString("BAT", BLOCK_FONT, FONT_BRUSH, Battery_Font_H + 18, v_offset + (Battery_Font_V - 10));
                     gfx.DrawString("-", BLOCK_FONT, FONT_BRUSH, Battery_Font_H + 29, v_offset + (Battery_Font_V + 32));
                 }
                 else
                 {       // <<-- No Battery Attached.                                      
-                    gfx.DrawRectangle(INACTIVE_SHADED_TRACE, BQ3770_X + 35, h_offset + v_offset + BQ3770_Y, Battery_Width, Battery_Height);
-                    gfx.FillRectangle(Fill(Color.Gainsboro), BQ3770_X + 35, h_offset + v_offset + BQ3770_Y, Battery_Width, Battery_Height);
+                    gfx.DrawRectangle(INACTIVE_SHADED_TRACE, BC3770_X + 35, h_offset + v_offset + BC3770_Y, Battery_Width, Battery_Height);
+                    gfx.FillRectangle(Fill(Color.Gainsboro), BC3770_X + 35, h_offset + v_offset + BC3770_Y, Battery_Width, Battery_Height);
                     gfx.DrawString("+", BLOCK_FONT, INACTIVE_FONT, Battery_Font_H + 27, v_offset + (Battery_Font_V - 50));
                     gfx.DrawString("BAT", BLOCK_FONT, INACTIVE_FONT, Battery_Font_H + 18, v_offset + (Battery_Font_V - 10));
                     gfx.DrawString("-", BLOCK_FONT, INACTIVE_FONT, Battery_Font_H + 29, v_offset + (Battery_Font_V + 32));
@@ -1322,14 +1322,14 @@ namespace SM5418_BATTERY_SYSTEM
 
                 // This patch is 125 x 100 at y 420, level with the battery box, and the VBAT text
                 // sits inside it at y 462.
-                gfx.FillRectangle(Fill(Base_Color), BQ3770_X + 95, v_offset + (BQ3770_Y), 125, Battery_Height);                
-                gfx.DrawString("VBAT = " + Battery_Voltage.ToString("0.00") + " V", SMALL_FONT, VOLTAGE_FONT, BQ3770_X + 100, v_offset + (BQ3770_Y + 42));
+                gfx.FillRectangle(Fill(Base_Color), BC3770_X + 95, v_offset + (BC3770_Y), 125, Battery_Height);                
+                gfx.DrawString("VBAT = " + Battery_Voltage.ToString("0.00") + " V", SMALL_FONT, VOLTAGE_FONT, BC3770_X + 100, v_offset + (BC3770_Y + 42));
                 if (Battery_Current > 0)
-                    gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BQ3770_X + 75, BQ3770_Y + 220), new PointF(BQ3770_X + 75, BQ3770_Y + 270));
+                    gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BC3770_X + 75, BC3770_Y + 220), new PointF(BC3770_X + 75, BC3770_Y + 270));
                 else if(Battery_Current < 0)
-                    gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BQ3770_X + 75, BQ3770_Y + 260), new PointF(BQ3770_X + 75, BQ3770_Y + 210));
-                gfx.FillRectangle(Fill(Base_Color), BQ3770_X + 85, v_offset + (BQ3770_Y - 90), 95, 50);
-                gfx.DrawString("IBAT = " + Battery_Current.ToString("0.000") + " A", SMALL_FONT, CURRENT_FONT, BQ3770_X + 88, v_offset + (BQ3770_Y - 68));
+                    gfx.DrawLine(ACTIVE_CURRENT_MARKER, new PointF(BC3770_X + 75, BC3770_Y + 260), new PointF(BC3770_X + 75, BC3770_Y + 210));
+                gfx.FillRectangle(Fill(Base_Color), BC3770_X + 85, v_offset + (BC3770_Y - 90), 95, 50);
+                gfx.DrawString("IBAT = " + Battery_Current.ToString("0.000") + " A", SMALL_FONT, CURRENT_FONT, BC3770_X + 88, v_offset + (BC3770_Y - 68));
             }
             // The bitmap is changed in place rather than replaced, so the picture box would not
             // repaint by itself. Invalidate makes it show the new frame.
