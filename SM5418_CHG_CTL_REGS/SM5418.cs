@@ -1,6 +1,4 @@
 using System;
-using System.Windows.Forms;
-using System.Threading;
 using System.Globalization;
 
 namespace SM5418_CHG_CTL_REGS

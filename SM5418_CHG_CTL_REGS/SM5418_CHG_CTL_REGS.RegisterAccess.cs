@@ -654,20 +654,20 @@ namespace SM5418_CHG_CTL_REGS
         {
             switch (Register)
             {
-                case 0: INT1_Register = Data; break;
-                case 1: INT2_Register = Data; break;
-                case 2: INT3_Register = Data; break;
-                case 3: INT1_Mask_Register = Data; break;
-                case 4: INT2_Mask_Register = Data; break;
-                case 5: INT3_Mask_Register = Data; break;
-                case 6: Status1_Register = Data; break;
-                case 7: Control_Register = Data; break;
-                case 8: VBUS_Control_Register = Data; break;
-                case 9: Charger_Control1_Register = Data; break;
-                case 10: Charger_Control2_Register = Data; break;
-                case 11: Charger_Control3_Register = Data; break;
-                case 12: Charger_Control4_Register = Data; break;
-                case 13: Charger_Control5_Register = Data; break;
+                case INT1_REGADDR: INT1_Register = Data; break;
+                case INT2_REGADDR: INT2_Register = Data; break;
+                case INT3_REGADDR: INT3_Register = Data; break;
+                case INT1_MASK_REGADDR: INT1_Mask_Register = Data; break;
+                case INT2_MASK_REGADDR: INT2_Mask_Register = Data; break;
+                case INT3_MASK_REGADDR: INT3_Mask_Register = Data; break;
+                case STATUS1_REGADDR: Status1_Register = Data; break;
+                case SYS_CTL_REGADDR: Control_Register = Data; break;
+                case VBUS_CTL_REGADDR: VBUS_Control_Register = Data; break;
+                case CHG_CTL1_REGADDR: Charger_Control1_Register = Data; break;
+                case CHG_CTL2_REGADDR: Charger_Control2_Register = Data; break;
+                case CHG_CTL3_REGADDR: Charger_Control3_Register = Data; break;
+                case CHG_CTL4_REGADDR: Charger_Control4_Register = Data; break;
+                case CHG_CTL5_REGADDR: Charger_Control5_Register = Data; break;
                 default:
                         break;
             }
@@ -682,20 +682,20 @@ namespace SM5418_CHG_CTL_REGS
             byte value=0;
             switch (Register)
             {
-                case 0: value = INT1_Register; break;
-                case 1: value = INT2_Register; break;
-                case 2: value = INT3_Register; break;
-                case 3: value = INT1_Mask_Register; break;
-                case 4: value = INT2_Mask_Register; break;
-                case 5: value = INT3_Mask_Register; break;
-                case 6: value = Status1_Register; break;
-                case 7: value = Control_Register; break;
-                case 8: value = VBUS_Control_Register; break;
-                case 9: value = Charger_Control1_Register; break;
-                case 10: value = Charger_Control2_Register; break;
-                case 11: value = Charger_Control3_Register; break;
-                case 12: value = Charger_Control4_Register; break;
-                case 13: value = Charger_Control5_Register; break;
+                case INT1_REGADDR: value = INT1_Register; break;
+                case INT2_REGADDR: value = INT2_Register; break;
+                case INT3_REGADDR: value = INT3_Register; break;
+                case INT1_MASK_REGADDR: value = INT1_Mask_Register; break;
+                case INT2_MASK_REGADDR: value = INT2_Mask_Register; break;
+                case INT3_MASK_REGADDR: value = INT3_Mask_Register; break;
+                case STATUS1_REGADDR: value = Status1_Register; break;
+                case SYS_CTL_REGADDR: value = Control_Register; break;
+                case VBUS_CTL_REGADDR: value = VBUS_Control_Register; break;
+                case CHG_CTL1_REGADDR: value = Charger_Control1_Register; break;
+                case CHG_CTL2_REGADDR: value = Charger_Control2_Register; break;
+                case CHG_CTL3_REGADDR: value = Charger_Control3_Register; break;
+                case CHG_CTL4_REGADDR: value = Charger_Control4_Register; break;
+                case CHG_CTL5_REGADDR: value = Charger_Control5_Register; break;
                 default:
                         break;
             }
@@ -712,7 +712,7 @@ namespace SM5418_CHG_CTL_REGS
         {
             if (chbxINT1statusD7.Checked) { 
                 // The AND keeps every other INT1 bit. For example, 0xC3 & 0x7F gives 0x43.
-                SM5418_REGS.INT1_Register = (byte)(SM5418_REGS.INT1_Register & 0x7F);
+                SM5418_REGS.INT1_Register &= 0x7F;
                 // Subscribers are told after the model has changed, so a handler that reads
                 // INT1_Register already sees the bit cleared.
                 if (INT1_D7_ClearStatus_Clicked != null)
@@ -723,7 +723,7 @@ namespace SM5418_CHG_CTL_REGS
         {
             if (chbxINT1statusD6.Checked) {    
                 // 0xBF clears only bit 6. For example, 0xFF becomes 0xBF.
-                SM5418_REGS.INT1_Register = (byte)(SM5418_REGS.INT1_Register & 0xBF);
+                SM5418_REGS.INT1_Register &= 0xBF;
                 if (INT1_D6_ClearStatus_Clicked != null)
                     INT1_D6_ClearStatus_Clicked(sender, e);
             }
@@ -733,7 +733,7 @@ namespace SM5418_CHG_CTL_REGS
         {
             if (chbxINT1statusD5.Checked) { 
                 // 0xDF clears only bit 5.
-                SM5418_REGS.INT1_Register = (byte)(SM5418_REGS.INT1_Register & 0xDF);
+                SM5418_REGS.INT1_Register &= 0xDF;
                 if (INT1_D5_ClearStatus_Clicked != null)
                     INT1_D5_ClearStatus_Clicked(sender, e);}
         }
@@ -742,7 +742,7 @@ namespace SM5418_CHG_CTL_REGS
         {
             if (chbxINT1statusD4.Checked) { 
                 // 0xEF clears only bit 4.
-                SM5418_REGS.INT1_Register = (byte)(SM5418_REGS.INT1_Register & 0xEF);
+                SM5418_REGS.INT1_Register &= 0xEF;
                 if (INT1_D4_ClearStatus_Clicked != null)
                     INT1_D4_ClearStatus_Clicked(sender, e);}
         }
@@ -751,7 +751,7 @@ namespace SM5418_CHG_CTL_REGS
         {
             if (chbxINT1statusD3.Checked) { 
                 // 0xF7 clears only bit 3.
-                SM5418_REGS.INT1_Register = (byte)(SM5418_REGS.INT1_Register & 0xF7);
+                SM5418_REGS.INT1_Register &= 0xF7;
                 if (INT1_D3_ClearStatus_Clicked != null)
                     INT1_D3_ClearStatus_Clicked(sender, e);
             }
@@ -761,7 +761,7 @@ namespace SM5418_CHG_CTL_REGS
         {
             if (chbxINT1statusD2.Checked) { 
                 // 0xFB clears only bit 2.
-                SM5418_REGS.INT1_Register = (byte)(SM5418_REGS.INT1_Register & 0xFB);
+                SM5418_REGS.INT1_Register &= 0xFB;
                 if (INT1_D2_ClearStatus_Clicked != null)
                     INT1_D2_ClearStatus_Clicked(sender, e);}
         }
@@ -771,7 +771,7 @@ namespace SM5418_CHG_CTL_REGS
         {
             if (chbxINT1statusD1.Checked) {
                 // 0xFD clears only bit 1.
-                SM5418_REGS.INT1_Register = (byte)(SM5418_REGS.INT1_Register & 0xFD);
+                SM5418_REGS.INT1_Register &= 0xFD;
                 if (INT1_D1_ClearStatus_Clicked != null)
                     INT1_D1_ClearStatus_Clicked(sender, e);
             }
@@ -781,7 +781,7 @@ namespace SM5418_CHG_CTL_REGS
         {
             if (chbxINT1statusD0.Checked) { 
                 // 0xFE clears only bit 0. For example, 0x01 becomes 0x00.
-                SM5418_REGS.INT1_Register = (byte)(SM5418_REGS.INT1_Register & 0xFE);
+                SM5418_REGS.INT1_Register &= 0xFE;
                 if (INT1_D0_ClearStatus_Clicked != null)
                     INT1_D0_ClearStatus_Clicked(sender, e);}
         }
@@ -795,9 +795,9 @@ namespace SM5418_CHG_CTL_REGS
             // OR with 0x80 sets bit 7 and leaves bits 6 to 0 as they were. For example, 0x05
             // becomes 0x85.
             if (chbxINT1maskD7.Checked)
-                SM5418_REGS.INT1_Mask_Register = (byte)(SM5418_REGS.INT1_Mask_Register | 0x80);
+                SM5418_REGS.INT1_Mask_Register |= 0x80;
             else//to unmask
-                SM5418_REGS.INT1_Mask_Register = (byte)(SM5418_REGS.INT1_Mask_Register & 0x7F);
+                SM5418_REGS.INT1_Mask_Register &= 0x7F;
             // Raised after the mask in the model has been updated, whichever way the box went.
             if (INT1_D7_MaskBit_Clicked != null)
                 INT1_D7_MaskBit_Clicked(sender, e);

@@ -12,20 +12,20 @@ namespace SM5418_CHG_CTL_REGS
         /// each mask sits exactly three above its interrupt register. STATUS1 is 6, and the control
         /// registers run from 7 through 13.
         /// </summary>
-        private const byte INT1_REGADDR = 0;
-        private const byte INT1_MASK_REGADDR = 3;
-        private const byte STATUS1_REGADDR = 6;
-        private const byte INT2_REGADDR = 1;
-        private const byte INT2_MASK_REGADDR = 4;
-        private const byte INT3_REGADDR = 2;
-        private const byte INT3_MASK_REGADDR = 5;
-        private const byte SYS_CTL_REGADDR = 7;
-        private const byte VBUS_CTL_REGADDR = 8;
-        private const byte CHG_CTL1_REGADDR = 9;
-        private const byte CHG_CTL2_REGADDR = 10;
-        private const byte CHG_CTL3_REGADDR = 11;
-        private const byte CHG_CTL4_REGADDR = 12;
-        private const byte CHG_CTL5_REGADDR = 13;
+        private const byte INT1_REGADDR = 0x00;
+        private const byte INT1_MASK_REGADDR = 0x03;
+        private const byte STATUS1_REGADDR = 0x06;
+        private const byte INT2_REGADDR = 0x01;
+        private const byte INT2_MASK_REGADDR = 0x04;
+        private const byte INT3_REGADDR = 0x02;
+        private const byte INT3_MASK_REGADDR = 0x05;
+        private const byte SYS_CTL_REGADDR = 0x07;
+        private const byte VBUS_CTL_REGADDR = 0x08;
+        private const byte CHG_CTL1_REGADDR = 0x09;
+        private const byte CHG_CTL2_REGADDR = 0x0A;
+        private const byte CHG_CTL3_REGADDR = 0x0B;
+        private const byte CHG_CTL4_REGADDR = 0x0C;
+        private const byte CHG_CTL5_REGADDR = 0x0D;
 
         /// <summary>
         /// Register model that every public property below reads from and writes to. The check
@@ -268,51 +268,51 @@ namespace SM5418_CHG_CTL_REGS
         {
             foreach (String s in VBUSILIMIT_Params)
             {
-                cbxVBUS_Ilimit.Items.Add((object)s);
+                cbxVBUS_Ilimit.Items.Add(s);
             }
             foreach (String s in WEAKBAT_Params)
             {
-                cbxCHG_CTL3_weakbatTH.Items.Add((object)s);
+                cbxCHG_CTL3_weakbatTH.Items.Add(s);
             }
             foreach (String s in PRECHG_Params)
             {
-                cbxCHG_CTL1_Iprecharge.Items.Add((object)s);
+                cbxCHG_CTL1_Iprecharge.Items.Add(s);
             }
             foreach (String s in IFAST_Params)
             {
-                cbxCHG_CTL2_Ifast.Items.Add((object)s);
+                cbxCHG_CTL2_Ifast.Items.Add(s);
             }
             foreach (String s in BATREG_Params)
             {
-                cbxCHG_CTL3_vbatREG.Items.Add((object)s);
+                cbxCHG_CTL3_vbatREG.Items.Add(s);
             }
             foreach (String s in TOPOFF_Params)
             {
-                cbxCHG_CTL4_Itopoff.Items.Add((object)s);
+                cbxCHG_CTL4_Itopoff.Items.Add(s);
             }
             foreach (String s in DISLIMIT_Params)
             {
-                cbxCHG_CTL4_disILIMIT.Items.Add((object)s);
+                cbxCHG_CTL4_disILIMIT.Items.Add(s);
             }
 
             foreach(String s in VOTG_Params)
             {
-                cbxCHG_CTL5_otgVOUT.Items.Add((object)s);
+                cbxCHG_CTL5_otgVOUT.Items.Add(s);
             }
 
             foreach (String s in AICLTH_Params)
             {
-                cbxCHG_CTL1_aiclTH.Items.Add((object)s);
+                cbxCHG_CTL1_aiclTH.Items.Add(s);
             }
 
             foreach (String s in FASTTIMER_Params)
             {
-                cbxCHG_CTL5_ifastTO.Items.Add((object)s);
+                cbxCHG_CTL5_ifastTO.Items.Add(s);
             }
 
             foreach (String s in TOPOFFTIMER_Params)
             {
-                cbxCHG_CTL5_topoffTO.Items.Add((object)s);
+                cbxCHG_CTL5_topoffTO.Items.Add(s);
             }
 
 
