@@ -558,7 +558,7 @@ namespace SM5418_GUI
                 case "Control Registers":
                     // Command 80 refreshes every register and meter when the tab is entered. The
                     // reply is handled in Send_Target case 80.
-                    Send_Target(80); //Read Regs on Entry
+                    Send_Target(0x50); //Read Regs on Entry
                     break;
                 case "Script Editor":
                     break;

@@ -21,7 +21,7 @@ namespace SM5418_GUI
         /// </summary>
         private void btnI2CByteWrite_Click(object sender, EventArgs e)
         {
-            Send_Target(147, I2C_Device_Address, byte.Parse(tbxI2CWReg.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber), byte.Parse(tbxI2CWData.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber),0,0);
+            Send_Target(0x93, I2C_Device_Address, byte.Parse(tbxI2CWReg.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber), byte.Parse(tbxI2CWData.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber),0,0);
         }
         #endregion
         #region ACCESSORS (MARSHAL)
@@ -782,8 +782,8 @@ namespace SM5418_GUI
         {
             for (int s = 0; s < 20; s++)
             {
-                UInt16 vbat = Get_CSA(68, 128);
-                UInt16 csai = Get_CSA(70, 128);
+                UInt16 vbat = Get_CSA(0x44, 0x80);
+                UInt16 csai = Get_CSA(0x46, 0x80);
                 chargeV[s] = new PointF(s, (float)(vbat * 0.00125));
                 chargeI[s] = new PointF(s, (float)(dblCSA2Iout(csai)));
             }

@@ -115,43 +115,43 @@ namespace SM5418_GUI
         {
             // Clearing is done by reading register 0. No write happens, and the byte read is
             // stored in INT1_Register. Every INT1 button performs this same read.
-            SM5418_CHG_CTL_REGS.INT1_Register = Get_Charger(I2C_Device_Address, 0);
+            SM5418_CHG_CTL_REGS.INT1_Register = Get_Charger(I2C_Device_Address, 0x00);
             MyMarshalToForm("AddItemToListBox", "INT1 VBUS_OVP Detect CLEARED");
         }
 
         private void INT1_D6_VBUS_UVLO_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT1_Register = Get_Charger(I2C_Device_Address, 0);
+            SM5418_CHG_CTL_REGS.INT1_Register = Get_Charger(I2C_Device_Address, 0x00);
             MyMarshalToForm("AddItemToListBox", "INT1 VBUS_UVLO Detect CLEARED");
         }
         private void INT1_D5_VBUS_OK_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT1_Register = Get_Charger(I2C_Device_Address, 0);
+            SM5418_CHG_CTL_REGS.INT1_Register = Get_Charger(I2C_Device_Address, 0x00);
             MyMarshalToForm("AddItemToListBox", "INT1 VBUS_OK Detect CLEARED");
         }
         private void INT1_D4_AICL_THRESHOLD_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT1_Register = Get_Charger(I2C_Device_Address, 0);
+            SM5418_CHG_CTL_REGS.INT1_Register = Get_Charger(I2C_Device_Address, 0x00);
             MyMarshalToForm("AddItemToListBox", "INT1 AICL_THRESHOLD Detect CLEARED");
         }
         private void INT1_D3_VBUS_ILIMIT_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT1_Register = Get_Charger(I2C_Device_Address, 0);
+            SM5418_CHG_CTL_REGS.INT1_Register = Get_Charger(I2C_Device_Address, 0x00);
             MyMarshalToForm("AddItemToListBox", "INT1 VBUS_ILIMIT Detect CLEARED");
         }
         private void INT1_D2_BAT_OVP_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT1_Register = Get_Charger(I2C_Device_Address, 0);
+            SM5418_CHG_CTL_REGS.INT1_Register = Get_Charger(I2C_Device_Address, 0x00);
             MyMarshalToForm("AddItemToListBox", "INT1 BAT_OVP Detect CLEARED");
         }
         private void INT1_D1_THERMAL_SHUTDOWN_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT1_Register = Get_Charger(I2C_Device_Address, 0);
+            SM5418_CHG_CTL_REGS.INT1_Register = Get_Charger(I2C_Device_Address, 0x00);
             MyMarshalToForm("AddItemToListBox", "INT1 THERMAL_SHUTDOWN Detect CLEARED");
         }
         private void INT1_D0_THERMAL_REGULATION_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT1_Register = Get_Charger(I2C_Device_Address, 0);
+            SM5418_CHG_CTL_REGS.INT1_Register = Get_Charger(I2C_Device_Address, 0x00);
             MyMarshalToForm("AddItemToListBox", "INT1 THERMAL_REGULATION Detect CLEARED");
         }
 
@@ -160,42 +160,42 @@ namespace SM5418_GUI
         private void INT2_D7_IFAST_TIMEOUT_ClearStatus_Clicked(object sender, EventArgs e)
         {
             // INT2 flags are read from register 1; the read replaces INT2_Register.
-            SM5418_CHG_CTL_REGS.INT2_Register = Get_Charger(I2C_Device_Address, 1);
+            SM5418_CHG_CTL_REGS.INT2_Register = Get_Charger(I2C_Device_Address, 0x01);
             MyMarshalToForm("AddItemToListBox", "INT2 IFAST_TIMEOUT Detect CLEARED");
         }
         private void INT2_D6_NO_BATTERY_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT2_Register = Get_Charger(I2C_Device_Address, 1);
+            SM5418_CHG_CTL_REGS.INT2_Register = Get_Charger(I2C_Device_Address, 0x01);
             MyMarshalToForm("AddItemToListBox", "INT2 NO_BATTERY Detect CLEARED");
         }
         private void INT2_D5_WEAK_BATTERY_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT2_Register = Get_Charger(I2C_Device_Address, 1);
+            SM5418_CHG_CTL_REGS.INT2_Register = Get_Charger(I2C_Device_Address, 0x01);
             MyMarshalToForm("AddItemToListBox", "INT2 WEAK_BATTERY Detect CLEARED");
         }
         private void INT2_D4_OTG_BOOST_FAIL_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT2_Register = Get_Charger(I2C_Device_Address, 1);
+            SM5418_CHG_CTL_REGS.INT2_Register = Get_Charger(I2C_Device_Address, 0x01);
             MyMarshalToForm("AddItemToListBox", "INT2 OTG_BOOST_FAIL Detect CLEARED");
         }
         private void INT2_D3_IPRECHARGE_TIMEOUT_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT2_Register = Get_Charger(I2C_Device_Address, 1);
+            SM5418_CHG_CTL_REGS.INT2_Register = Get_Charger(I2C_Device_Address, 0x01);
             MyMarshalToForm("AddItemToListBox", "INT2 IPRECHARGE_TIMEOUT Detect CLEARED");
         }
         private void INT2_D2_CHARGER_RESTART_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT2_Register = Get_Charger(I2C_Device_Address, 1);
+            SM5418_CHG_CTL_REGS.INT2_Register = Get_Charger(I2C_Device_Address, 0x01);
             MyMarshalToForm("AddItemToListBox", "INT2 CHARGER_RESTART Detect CLEARED");
         }
         private void INT2_D1_CHARGER_DONE_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT2_Register = Get_Charger(I2C_Device_Address, 1);
+            SM5418_CHG_CTL_REGS.INT2_Register = Get_Charger(I2C_Device_Address, 0x01);
             MyMarshalToForm("AddItemToListBox", "INT2 CHARGER_DONE Detect CLEARED");
         }
         private void INT2_D0_TOPOFF_STARTED_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT2_Register = Get_Charger(I2C_Device_Address, 1);
+            SM5418_CHG_CTL_REGS.INT2_Register = Get_Charger(I2C_Device_Address, 0x01);
             MyMarshalToForm("AddItemToListBox", "INT2 TOPOFF_STARTED Detect CLEARED");
         }
 
@@ -204,22 +204,22 @@ namespace SM5418_GUI
         private void INT3_D3_VSYS_OK_ClearStatus_Clicked(object sender, EventArgs e)
         {
             // INT3 flags are read from register 2; the read replaces INT3_Register.
-            SM5418_CHG_CTL_REGS.INT3_Register = Get_Charger(I2C_Device_Address, 2);
+            SM5418_CHG_CTL_REGS.INT3_Register = Get_Charger(I2C_Device_Address, 0x02);
             MyMarshalToForm("AddItemToListBox", "INT3 VSYS_OK CLEARED");
         }
         private void INT3_D2_VSYS_LOW_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT3_Register = Get_Charger(I2C_Device_Address, 2);
+            SM5418_CHG_CTL_REGS.INT3_Register = Get_Charger(I2C_Device_Address, 0x02);
             MyMarshalToForm("AddItemToListBox", "INT3 VSYS_LOW Detect CLEARED");
         }
         private void INT3_D1_VSYS_OVERLOADED_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT3_Register = Get_Charger(I2C_Device_Address, 2);
+            SM5418_CHG_CTL_REGS.INT3_Register = Get_Charger(I2C_Device_Address, 0x02);
             MyMarshalToForm("AddItemToListBox", "INT3 VSYS_OVERLOADED Detect CLEARED");
         }
         private void INT3_D0_DISCHARGE_ILIMIT_ClearStatus_Clicked(object sender, EventArgs e)
         {
-            SM5418_CHG_CTL_REGS.INT3_Register = Get_Charger(I2C_Device_Address, 2);
+            SM5418_CHG_CTL_REGS.INT3_Register = Get_Charger(I2C_Device_Address, 0x02);
             MyMarshalToForm("AddItemToListBox", "INT3 DISCHARGE_ILIMIT Detect CLEARED");
         }
 
@@ -229,7 +229,7 @@ namespace SM5418_GUI
         {
             // Writes the whole INT1 mask shadow to register 3, so one click sends all eight mask
             // bits. The log line reports only this handler's bit.
-            Send_Charger(_I2C_DEVICE_ADDRESS, 3, SM5418_CHG_CTL_REGS.INT1_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x03, SM5418_CHG_CTL_REGS.INT1_Mask_Register);
             if (SM5418_CHG_CTL_REGS.VBUS_OVP_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT1 VBUS_OVP Mask SET");
             else
@@ -237,7 +237,7 @@ namespace SM5418_GUI
         }
         private void INT1_D6_VBUS_UVLO_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 3, SM5418_CHG_CTL_REGS.INT1_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x03, SM5418_CHG_CTL_REGS.INT1_Mask_Register);
             if (SM5418_CHG_CTL_REGS.VBUS_UVLO_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT1 VBUS_UVLO Mask SET");
             else
@@ -245,7 +245,7 @@ namespace SM5418_GUI
         }
         private void INT1_D5_VBUS_OK_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 3, SM5418_CHG_CTL_REGS.INT1_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x03, SM5418_CHG_CTL_REGS.INT1_Mask_Register);
             if (SM5418_CHG_CTL_REGS.VBUS_OK_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT1 VBUS_OK Mask SET");
             else
@@ -253,7 +253,7 @@ namespace SM5418_GUI
         }
         private void INT1_D4_AICL_THRESHOLD_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 3, SM5418_CHG_CTL_REGS.INT1_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x03, SM5418_CHG_CTL_REGS.INT1_Mask_Register);
             if (SM5418_CHG_CTL_REGS.AICL_Threshold_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT1 AICL_THRESHOLD Mask SET");
             else
@@ -261,7 +261,7 @@ namespace SM5418_GUI
         }
         private void INT1_D3_VBUS_ILIMIT_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 3, SM5418_CHG_CTL_REGS.INT1_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x03, SM5418_CHG_CTL_REGS.INT1_Mask_Register);
             if (SM5418_CHG_CTL_REGS.VBUS_Ilimit_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT1 VBUS_ILIMIT Mask SET");
             else
@@ -269,7 +269,7 @@ namespace SM5418_GUI
         }
         private void INT1_D2_BAT_OVP_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 3, SM5418_CHG_CTL_REGS.INT1_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x03, SM5418_CHG_CTL_REGS.INT1_Mask_Register);
             if (SM5418_CHG_CTL_REGS.BAT_OVP_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT1 BAT_OVP Mask SET");
             else
@@ -277,7 +277,7 @@ namespace SM5418_GUI
         }
         private void INT1_D1_THERMAL_SHUTDOWN_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 3, SM5418_CHG_CTL_REGS.INT1_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x03, SM5418_CHG_CTL_REGS.INT1_Mask_Register);
             if (SM5418_CHG_CTL_REGS.Thermal_Shutdown_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT1 THERMAL_SHUTDOWN Mask SET");
             else
@@ -285,7 +285,7 @@ namespace SM5418_GUI
         }
         private void INT1_D0_THERMAL_REGULATION_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 3, SM5418_CHG_CTL_REGS.INT1_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x03, SM5418_CHG_CTL_REGS.INT1_Mask_Register);
             if (SM5418_CHG_CTL_REGS.Thermal_Regulation_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT1 THERMAL_REGULATION Mask SET");
             else
@@ -298,7 +298,7 @@ namespace SM5418_GUI
         {
             // The whole INT2 mask shadow goes to register 4 on every click, just as INT1 does with
             // register 3.
-            Send_Charger(_I2C_DEVICE_ADDRESS, 4, SM5418_CHG_CTL_REGS.INT2_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x04, SM5418_CHG_CTL_REGS.INT2_Mask_Register);
             if (SM5418_CHG_CTL_REGS.IFast_Timeout_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT2 IFAST_TIMEOUT Mask SET");
             else
@@ -306,7 +306,7 @@ namespace SM5418_GUI
         }
         private void INT2_D6_NO_BATTERY_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 4, SM5418_CHG_CTL_REGS.INT2_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x04, SM5418_CHG_CTL_REGS.INT2_Mask_Register);
             if (SM5418_CHG_CTL_REGS.No_Battery_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT2 NO_BATTERY Mask SET");
             else
@@ -314,7 +314,7 @@ namespace SM5418_GUI
         }
         private void INT2_D5_WEAK_BATTERY_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 4, SM5418_CHG_CTL_REGS.INT2_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x04, SM5418_CHG_CTL_REGS.INT2_Mask_Register);
             if (SM5418_CHG_CTL_REGS.Weak_Battery_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT2 WEAK_BATTERY Mask SET");
             else
@@ -322,7 +322,7 @@ namespace SM5418_GUI
         }
         private void INT2_D4_OTG_BOOST_FAIL_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 4, SM5418_CHG_CTL_REGS.INT2_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x04, SM5418_CHG_CTL_REGS.INT2_Mask_Register);
             if (SM5418_CHG_CTL_REGS.OTG_Boost_Fail_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT2 OTG_BOOST_FAIL Mask SET");
             else
@@ -330,7 +330,7 @@ namespace SM5418_GUI
         }
         private void INT2_D3_IPRECHARGE_TIMEOUT_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 4, SM5418_CHG_CTL_REGS.INT2_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x04, SM5418_CHG_CTL_REGS.INT2_Mask_Register);
             if (SM5418_CHG_CTL_REGS.IPrecharge_Timeout_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT2 IPRECHARGE_TIMEOUT Mask SET");
             else
@@ -338,7 +338,7 @@ namespace SM5418_GUI
         }
         private void INT2_D2_CHARGER_RESTART_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 4, SM5418_CHG_CTL_REGS.INT2_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x04, SM5418_CHG_CTL_REGS.INT2_Mask_Register);
             if (SM5418_CHG_CTL_REGS.Charger_Restart_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT2 CHARGER_RESTART Mask SET");
             else
@@ -346,7 +346,7 @@ namespace SM5418_GUI
         }
         private void INT2_D1_CHARGER_DONE_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 4, SM5418_CHG_CTL_REGS.INT2_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x04, SM5418_CHG_CTL_REGS.INT2_Mask_Register);
             if (SM5418_CHG_CTL_REGS.Charger_Done_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT2 CHARGER_DONE Mask SET");
             else
@@ -354,7 +354,7 @@ namespace SM5418_GUI
         }
         private void INT2_D0_TOPOFF_STARTED_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 4, SM5418_CHG_CTL_REGS.INT2_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x04, SM5418_CHG_CTL_REGS.INT2_Mask_Register);
             if (SM5418_CHG_CTL_REGS.Topoff_Started_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT2 TOPOFF_STARTED Mask SET");
             else
@@ -366,7 +366,7 @@ namespace SM5418_GUI
         private void INT3_D3_VSYS_OK_Mask_Clicked(object sender, EventArgs e)
         {
             // The whole INT3 mask shadow goes to register 5 on every click.
-            Send_Charger(_I2C_DEVICE_ADDRESS, 5, SM5418_CHG_CTL_REGS.INT3_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x05, SM5418_CHG_CTL_REGS.INT3_Mask_Register);
             if (SM5418_CHG_CTL_REGS.VSYS_OK_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT3 VSYS_OK Mask SET");
             else
@@ -374,7 +374,7 @@ namespace SM5418_GUI
         }
         private void INT3_D2_VSYS_LOW_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 5, SM5418_CHG_CTL_REGS.INT3_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x05, SM5418_CHG_CTL_REGS.INT3_Mask_Register);
             if (SM5418_CHG_CTL_REGS.VSYS_Low_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT3 VSYS_LOW Mask SET");
             else
@@ -382,7 +382,7 @@ namespace SM5418_GUI
         }
         private void INT3_D1_VSYS_OVERLOADED_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 5, SM5418_CHG_CTL_REGS.INT3_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x05, SM5418_CHG_CTL_REGS.INT3_Mask_Register);
             if (SM5418_CHG_CTL_REGS.VSYS_Overload_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT3 VSYS_OVERLOADED Mask SET");
             else
@@ -390,7 +390,7 @@ namespace SM5418_GUI
         }
         private void INT3_D0_DISCHARGE_ILIMIT_Mask_Clicked(object sender, EventArgs e)
         {
-            Send_Charger(_I2C_DEVICE_ADDRESS, 5, SM5418_CHG_CTL_REGS.INT3_Mask_Register);
+            Send_Charger(_I2C_DEVICE_ADDRESS, 0x05, SM5418_CHG_CTL_REGS.INT3_Mask_Register);
             if (SM5418_CHG_CTL_REGS.Discharge_Ilimit_Mask)
                 MyMarshalToForm("AddItemToListBox", "INT3 DISCHARGE_ILIMIT Mask SET");
             else
@@ -404,22 +404,22 @@ namespace SM5418_GUI
         {
             // Read-modify-write: register 7 also holds the suspend, charger-enable and OTG boost
             // bits, so it is read before changing only bit 6.
-            var writeByte = Get_Charger(I2C_Device_Address, 7);
+            var writeByte = Get_Charger(I2C_Device_Address, 0x07);
             string strData;
             if (SM5418_CHG_CTL_REGS.Comparator_Enable)
             {
                 // 0x40 sets bit 6. The mask in the else branch, 0xBF, is its inverse, so each
                 // branch changes only that bit.
-                writeByte = writeByte |= 0x40;
+                writeByte |= 0x40;
                 strData = "Comparators = ENABLED";
             }
 
             else
             {
-                writeByte = writeByte &= 0xBF;
+                writeByte &= 0xBF;
                 strData = "Comparators = DISABLED";
             }
-            Send_Target(129, I2C_Device_Address, 7, writeByte,0,0);
+            Send_Target(0x81, I2C_Device_Address, 0x07, writeByte,0,0);
             MyMarshalToForm("AddItemToListBox", strData);
         }
 
@@ -427,14 +427,14 @@ namespace SM5418_GUI
         {
             // Reads register 7 first so the other bits in that register keep their values through
             // both writes.
-            var writeByte = Get_Charger(I2C_Device_Address, 7);
+            var writeByte = Get_Charger(I2C_Device_Address, 0x07);
             // The reset bit 0x08 is set and then cleared in two separate writes, so the reset is a
             // pulse. Dropping the second write would leave reset asserted in register 7.
             writeByte = (Byte)(writeByte | 0x08);
-            Send_Target(129, I2C_Device_Address, 7, writeByte,0,0);
+            Send_Target(0x81, I2C_Device_Address, 0x07, writeByte,0,0);
             // Clears only bit 3 (0xF7 is 0x08 inverted) and leaves the rest of the byte as read.
             writeByte = (Byte)(writeByte & 0xF7);
-            Send_Target(129, I2C_Device_Address, 7, writeByte,0,0);
+            Send_Target(0x81, I2C_Device_Address, 0x07, writeByte,0,0);
             MyMarshalToForm("AddItemToListBox", "Software Reset ASSERTED");
         }
 
@@ -442,67 +442,67 @@ namespace SM5418_GUI
         {
             // Same read-modify-write on register 7 as the other enables; bit 2 (0x04 / 0xFB) is
             // the only bit touched.
-            var writeByte = Get_Charger(I2C_Device_Address, 7);
+            var writeByte = Get_Charger(I2C_Device_Address, 0x07);
             string strData;
             if (SM5418_CHG_CTL_REGS.Suspend_Enable)
             {
-                writeByte = writeByte |= 0x04;
+                writeByte |= 0x04;
                 strData = "Suspend ENABLED";
             }
 
             else
             {
-                writeByte = writeByte &= 0xFB;
+                writeByte &= 0xFB;
                 strData = "Suspend DISABLED";
             }
-            Send_Target(129, I2C_Device_Address, 7, writeByte,0,0);
+            Send_Target(0x81, I2C_Device_Address, 0x07, writeByte,0,0);
             MyMarshalToForm("AddItemToListBox", strData);
         }
 
         private void Charger_Enable_Clicked(object sender, EventArgs e)
         {
             // Bit 1 of register 7 (0x02 / 0xFD); the other bits keep the values just read.
-            var writeByte = Get_Charger(I2C_Device_Address, 7);
+            var writeByte = Get_Charger(I2C_Device_Address, 0x07);
             string strData;
             if (SM5418_CHG_CTL_REGS.Charger_Enable)
             {
-                writeByte = writeByte |= 0x02;
+                writeByte |= 0x02;
                 strData = "Charger ENABLED";
             }
 
             else
             {
-                writeByte = writeByte &= 0xFD;
+                writeByte &= 0xFD;
                 strData = "Charger DISABLED";
             }
 
-            Send_Target(129, I2C_Device_Address, 7, writeByte,0,0);
+            Send_Target(0x81, I2C_Device_Address, 0x07, writeByte,0,0);
             MyMarshalToForm("AddItemToListBox", strData);
         }
 
         private void OTG_Boost_Enable_Clicked(object sender, EventArgs e)
         {
             // Bit 0 of register 7 (0x01 / 0xFE); the other bits keep the values just read.
-            var writeByte = Get_Charger(I2C_Device_Address, 7);
+            var writeByte = Get_Charger(I2C_Device_Address, 0x07);
             string strData;
             if (SM5418_CHG_CTL_REGS.OTG_Boost_Enable)
             {
-                writeByte = writeByte |= 0x01;
+                writeByte |= 0x01;
                 strData = "OTG Boost ENABLED";
             }
 
             else
             {
-                writeByte = writeByte &= 0xFE;
+                writeByte &= 0xFE;
                 strData = "OTG Boost DISABLED";
             }
 
-            Send_Target(129, I2C_Device_Address, 7, writeByte,0,0);
+            Send_Target(0x81, I2C_Device_Address, 0x07, writeByte,0,0);
             MyMarshalToForm("AddItemToListBox", strData);
         }
         private void VBUS_ILimit_Changed(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 8,
+            Send_Target(0x81, I2C_Device_Address, 0x08,
                 SM5418_CHG_CTL_REGS.VBUS_Control_Register,0,0);
             MyMarshalToForm("AddItemToListBox", "VBUS Current Limit = " + SM5418_CHG_CTL_REGS.strVBUS_Current_Limit_Set + " mA");
         }
@@ -513,7 +513,7 @@ namespace SM5418_GUI
         /// </summary>
         private void AICL_Threshold_Changed(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 9,
+            Send_Target(0x81, I2C_Device_Address, 0x09,
                 SM5418_CHG_CTL_REGS.Charger_Control1_Register,0,0);
             MyMarshalToForm("AddItemToListBox", "AICL Threshold = " + SM5418_CHG_CTL_REGS.strAICL_Threshold + " Volts");
         }
@@ -522,21 +522,21 @@ namespace SM5418_GUI
         {
             // Register 9 is shared with the AICL threshold and precharge current, so it is read
             // back before only bit 3 (0x08 / 0xF7) is changed.
-            var writeByte = Get_Charger(I2C_Device_Address, 9);
+            var writeByte = Get_Charger(I2C_Device_Address, 0x09);
             string strData;
             if (SM5418_CHG_CTL_REGS.Auto_Stop)
             {
-                writeByte = writeByte |= 0x08;
+                writeByte |= 0x08;
                 strData = "Autostop ENABLED";
             }
 
             else
             {
-                writeByte = writeByte &= 0xF7;
+                writeByte &= 0xF7;
                 strData = "Autostop DISABLED";
             }
 
-            Send_Target(129, I2C_Device_Address, 9, writeByte,0,0);
+            Send_Target(0x81, I2C_Device_Address, 0x09, writeByte,0,0);
             MyMarshalToForm("AddItemToListBox", strData);
         }
 
@@ -544,21 +544,21 @@ namespace SM5418_GUI
         {
             // Bit 2 of register 9 (0x04 / 0xFB); the read first keeps the threshold and precharge
             // fields that live in the same byte.
-            var writeByte = Get_Charger(I2C_Device_Address, 9);
+            var writeByte = Get_Charger(I2C_Device_Address, 0x09);
             string strData;
             if (SM5418_CHG_CTL_REGS.AICL_Enable)
             {
-                writeByte = writeByte |= 0x04;
+                writeByte |= 0x04;
                 strData = "AICL ENABLED";
             }
 
             else
             {
-                writeByte = writeByte &= 0xFB;
+                writeByte &= 0xFB;
                 strData = "AICL DISABLED";
             }
 
-            Send_Target(129, I2C_Device_Address, 9, writeByte,0,0);
+            Send_Target(0x81, I2C_Device_Address, 0x09, writeByte,0,0);
             MyMarshalToForm("AddItemToListBox", strData);
         }
 
@@ -568,72 +568,72 @@ namespace SM5418_GUI
         /// </summary>
         private void IPrecharge_Set_Changed(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 9,
+            Send_Target(0x81, I2C_Device_Address, 0x09,
                 SM5418_CHG_CTL_REGS.Charger_Control1_Register, 0,0);
             MyMarshalToForm("AddItemToListBox", "Precharge Current = " + SM5418_CHG_CTL_REGS.strIPrecharge_Set + " mA");
         }
         private void IFast_Set_Changed(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 10,
+            Send_Target(0x81, I2C_Device_Address, 0x0A,
                 SM5418_CHG_CTL_REGS.Charger_Control2_Register, 0,0);
             MyMarshalToForm("AddItemToListBox", "Fast Charge Current = " + SM5418_CHG_CTL_REGS.strIFast_Set + " mA");
         }
 
         private void Battery_Voltage_Set_Changed(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 11,
+            Send_Target(0x81, I2C_Device_Address, 0x0B,
                 SM5418_CHG_CTL_REGS.Charger_Control3_Register,0,0);
             MyMarshalToForm("AddItemToListBox", "Battery Regulation Voltage = " + SM5418_CHG_CTL_REGS.strBattery_Voltage_Set + " Volts");
         }
 
         /// <summary>
-        /// Register 11 is shared with the battery regulation voltage. Writing the full
+        /// Register 0x0B is shared with the battery regulation voltage. Writing the full
         /// Charger_Control3 shadow changes both fields at once.
         /// </summary>
         private void Weak_Battery_Threshold_Changed(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 11,
+            Send_Target(0x81, I2C_Device_Address, 0x0B,
                 SM5418_CHG_CTL_REGS.Charger_Control3_Register,0,0);
             MyMarshalToForm("AddItemToListBox", "Weak Battery Threshold = " + SM5418_CHG_CTL_REGS.strWeak_Battery_Threshold_Set + " Volts");
         }
 
         private void ITopoff_Set_Changed(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 12,
+            Send_Target(0x81, I2C_Device_Address, 0x0C,
                 SM5418_CHG_CTL_REGS.Charger_Control4_Register,0,0);
             MyMarshalToForm("AddItemToListBox", "Topoff Current = " + SM5418_CHG_CTL_REGS.strITopoff_Set + " mA");
         }
         /// <summary>
-        /// Shares register 12 and the Charger_Control4 shadow with the topoff current handler.
+        /// Shares register 0x0C and the Charger_Control4 shadow with the topoff current handler.
         /// </summary>
         private void IDischarge_Set_Changed(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address,
-                12,
+            Send_Target(0x81, I2C_Device_Address,
+                0x0C,
                 SM5418_CHG_CTL_REGS.Charger_Control4_Register,0,0);
             MyMarshalToForm("AddItemToListBox", "Battery Discharge Current Limit = " + SM5418_CHG_CTL_REGS.strDischarge_Current_Limit_Set + " A");
         }
 
         private void OTG_Voltage_Set_Changed(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 13,
+            Send_Target(0x81, I2C_Device_Address, 0x0D,
                 SM5418_CHG_CTL_REGS.Charger_Control5_Register,0,0);
             MyMarshalToForm("AddItemToListBox", "OTG Boost Voltage = " + SM5418_CHG_CTL_REGS.strOTG_Voltage_Set + " Volts");
         }
         /// <summary>
-        /// Register 13 holds the OTG voltage and both timeouts. Each of the three handlers writes
+        /// Register 0x0D holds the OTG voltage and both timeouts. Each of the three handlers writes
         /// the whole Charger_Control5 shadow.
         /// </summary>
         private void IFast_Timeout_Set_Changed(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 13,
+            Send_Target(0x81, I2C_Device_Address, 0x0D,
                 SM5418_CHG_CTL_REGS.Charger_Control5_Register,0,0);
             MyMarshalToForm("AddItemToListBox", "Fast Charge Timeout = " + SM5418_CHG_CTL_REGS.strIFast_Timeout_Set + " Hours");
         }
 
         private void Topoff_Timeout_Set_Changed(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 13,
+            Send_Target(0x81, I2C_Device_Address, 0x0D,
                 SM5418_CHG_CTL_REGS.Charger_Control5_Register,0,0);
             MyMarshalToForm("AddItemToListBox", "Topoff Timeout = " + SM5418_CHG_CTL_REGS.strTopoff_Timeout_Set + " Minutes");
         }
@@ -687,16 +687,16 @@ namespace SM5418_GUI
                 // again so the UI stays disabled.
                 if (TargetDevice != 0)
                 {
-                    // Command 41 with argument 1 enables the target. The disable branch sends the
+                    // Command 0x29 with argument 1 enables the target. The disable branch sends the
                     // same command with 0.
-                    Send_Target(41, 2, 1, 0,0,0);
+                    Send_Target(0x29, 2, 1, 0,0,0);
                     gbxI2Ccomm.Enabled = true;
                     tabMain.Enabled = true;
                     chbxEnableTarget.ForeColor = System.Drawing.Color.LimeGreen;
                     MyMarshalToForm("AddItemToListBox", "Target Enabled");
-                    // After enabling, command 80 is sent once, the same request the poll loop
+                    // After enabling, command 0x50 is sent once, the same request the poll loop
                     // repeats.
-                    Send_Target(80,0,0,0,0,0);
+                    Send_Target(0x50,0,0,0,0,0);
                 }
                 else
                 {
@@ -706,7 +706,7 @@ namespace SM5418_GUI
             }
             else
             {
-                Send_Target(41, 2, 0, 0,0,0);
+                Send_Target(0x29, 2, 0, 0,0,0);
                 lblDeviceType.Text = "";
                 // The I2C group and main tabs are disabled together, so no register command can be
                 // sent while the target is off.
@@ -742,23 +742,22 @@ namespace SM5418_GUI
 
         private void btnREADint_Click(object sender, EventArgs e)
         {
-            Send_Target(80, 0, 0, 0,0,0);
+            Send_Target(0x50, 0, 0, 0,0,0);
         }
 
         private void Get5418Regs(object sender, DoWorkEventArgs e)
         {
-            // The constant is named minute but holds 500 ms, so the background loop polls twice a
-            // second, not once a minute.
-            const int minute = 500; // Setup minute timer to 500 ms
+            // The background loop polls twice a second.
+            const int pollInterval = 500; // 500 ms
             // Runs on the BackgroundWorker thread; the loop ends only when CancelAsync sets
             // CancellationPending, and a Send_Target call already under way finishes first.
             while (!bkwGet5418Regs.CancellationPending) //This keeps looping until cancellation is requested
             {
-                // Sends command 80 with zero arguments, the same request as the READ INT button
+                // Sends command 0x50 with zero arguments, the same request as the READ INT button
                 // and the step after enabling the target, so polling and manual reads behave
                 // alike.
-                Send_Target(80, 0, 0, 0,0,0);
-                Thread.Sleep(minute); // Wait 500 ms
+                Send_Target(0x50, 0, 0, 0,0,0);
+                Thread.Sleep(pollInterval); // Wait 500 ms
             }
             // Setting Cancel marks the run as cancelled so RunWorkerCompleted can tell a requested
             // stop from normal completion.
