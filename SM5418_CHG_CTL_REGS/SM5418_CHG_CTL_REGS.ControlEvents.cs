@@ -5,28 +5,28 @@ namespace SM5418_CHG_CTL_REGS
 {
     public partial class SM5418_CHG_CTL_REGS : UserControl
     {
-        private EventHandler al;
-        private EventHandler am;
-        private EventHandler an;
-        private EventHandler ao;
-        private EventHandler ap;
-        private EventHandler aq;
-        private EventHandler ar;
-        private EventHandler at;
-        private EventHandler au;
-        private EventHandler av;
-        private EventHandler aw;
-        private EventHandler ax;
-        private EventHandler ay;
-        private EventHandler az;
-        private EventHandler ba;
-        private EventHandler bb;
-        private EventHandler bc;
-        private EventHandler bd;
-        private EventHandler be;
-        private EventHandler bf;
-        private EventHandler bg;
-        private EventHandler bh;
+        private EventHandler _INT3_D3_MaskBit_Clicked;
+        private EventHandler _INT3_D2_MaskBit_Clicked;
+        private EventHandler _INT3_D1_MaskBit_Clicked;
+        private EventHandler _INT3_D0_MaskBit_Clicked;
+        private EventHandler _Comparator_Enable_Clicked;
+        private EventHandler _Software_Reset_Clicked;
+        private EventHandler _Suspend_Clicked;
+        private EventHandler _Charger_Enable_Clicked;
+        private EventHandler _OTG_Boost_Enable_Clicked;
+        private EventHandler _VBUS_ILimit_Changed;
+        private EventHandler _Autostop_Clicked;
+        private EventHandler _AICL_Enable_Clicked;
+        private EventHandler _Weak_Battery_Threshold_Changed;
+        private EventHandler _IPrecharge_Set_Changed;
+        private EventHandler _IFast_Set_Changed;
+        private EventHandler _Battery_Voltage_Set_Changed;
+        private EventHandler _ITopoff_Set_Changed;
+        private EventHandler _IDischarge_Set_Changed;
+        private EventHandler _OTG_Voltage_Set_Changed;
+        private EventHandler _AICL_Threshold_Changed;
+        private EventHandler _IFast_Timeout_Set_Changed;
+        private EventHandler _Topoff_Timeout_Set_Changed;
 
         /// <summary>
         /// Each event stores its subscribers in its own delegate field through explicit add and
@@ -35,134 +35,134 @@ namespace SM5418_CHG_CTL_REGS
         /// </summary>
         public event EventHandler INT3_D3_MaskBit_Clicked
         {
-            add { al += value; }
-            remove { al -= value; }
+            add { _INT3_D3_MaskBit_Clicked += value; }
+            remove { _INT3_D3_MaskBit_Clicked -= value; }
         }
 
         public event EventHandler INT3_D2_MaskBit_Clicked
         {
-            add { am += value; }
-            remove { am -= value; }
+            add { _INT3_D2_MaskBit_Clicked += value; }
+            remove { _INT3_D2_MaskBit_Clicked -= value; }
         }
 
         public event EventHandler INT3_D1_MaskBit_Clicked
         {
-            add { an += value; }
-            remove { an -= value; }
+            add { _INT3_D1_MaskBit_Clicked += value; }
+            remove { _INT3_D1_MaskBit_Clicked -= value; }
         }
 
         public event EventHandler INT3_D0_MaskBit_Clicked
         {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { _INT3_D0_MaskBit_Clicked += value; }
+            remove { _INT3_D0_MaskBit_Clicked -= value; }
         }
 
         public event EventHandler Comparator_Enable_Clicked
         {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { _Comparator_Enable_Clicked += value; }
+            remove { _Comparator_Enable_Clicked -= value; }
         }
 
         public event EventHandler Software_Reset_Clicked
         {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { _Software_Reset_Clicked += value; }
+            remove { _Software_Reset_Clicked -= value; }
         }
 
         public event EventHandler Suspend_Clicked
         {
-            add { ar += value; }
-            remove { ar -= value; }
+            add { _Suspend_Clicked += value; }
+            remove { _Suspend_Clicked -= value; }
         }
 
         public event EventHandler Charger_Enable_Clicked
         {
-            add { at += value; }
-            remove { at -= value; }
+            add { _Charger_Enable_Clicked += value; }
+            remove { _Charger_Enable_Clicked -= value; }
         }
 
         public event EventHandler OTG_Boost_Enable_Clicked
         {
-            add { au += value; }
-            remove { au -= value; }
+            add { _OTG_Boost_Enable_Clicked += value; }
+            remove { _OTG_Boost_Enable_Clicked -= value; }
         }
 
         public event EventHandler VBUS_ILimit_Changed
         {
-            add { av += value; }
-            remove { av -= value; }
+            add { _VBUS_ILimit_Changed += value; }
+            remove { _VBUS_ILimit_Changed -= value; }
         }
 
         public event EventHandler Autostop_Clicked
         {
-            add { aw += value; }
-            remove { aw -= value; }
+            add { _Autostop_Clicked += value; }
+            remove { _Autostop_Clicked -= value; }
         }
 
         public event EventHandler AICL_Enable_Clicked
         {
-            add { ax += value; }
-            remove { ax -= value; }
+            add { _AICL_Enable_Clicked += value; }
+            remove { _AICL_Enable_Clicked -= value; }
         }
 
         public event EventHandler Weak_Battery_Threshold_Changed
         {
-            add { ay += value; }
-            remove { ay -= value; }
+            add { _Weak_Battery_Threshold_Changed += value; }
+            remove { _Weak_Battery_Threshold_Changed -= value; }
         }
 
         public event EventHandler IPrecharge_Set_Changed
         {
-            add { az += value; }
-            remove { az -= value; }
+            add { _IPrecharge_Set_Changed += value; }
+            remove { _IPrecharge_Set_Changed -= value; }
         }
 
         public event EventHandler IFast_Set_Changed
         {
-            add { ba += value; }
-            remove { ba -= value; }
+            add { _IFast_Set_Changed += value; }
+            remove { _IFast_Set_Changed -= value; }
         }
 
         public event EventHandler Battery_Voltage_Set_Changed
         {
-            add { bb += value; }
-            remove { bb -= value; }
+            add { _Battery_Voltage_Set_Changed += value; }
+            remove { _Battery_Voltage_Set_Changed -= value; }
         }
 
         public event EventHandler ITopoff_Set_Changed
         {
-            add { bc += value; }
-            remove { bc -= value; }
+            add { _ITopoff_Set_Changed += value; }
+            remove { _ITopoff_Set_Changed -= value; }
         }
 
         public event EventHandler IDischarge_Set_Changed
         {
-            add { bd += value; }
-            remove { bd -= value; }
+            add { _IDischarge_Set_Changed += value; }
+            remove { _IDischarge_Set_Changed -= value; }
         }
 
         public event EventHandler OTG_Voltage_Set_Changed
         {
-            add { be += value; }
-            remove { be -= value; }
+            add { _OTG_Voltage_Set_Changed += value; }
+            remove { _OTG_Voltage_Set_Changed -= value; }
         }
 
         public event EventHandler AICL_Threshold_Changed
         {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { _AICL_Threshold_Changed += value; }
+            remove { _AICL_Threshold_Changed -= value; }
         }
 
         public event EventHandler IFast_Timeout_Set_Changed
         {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { _IFast_Timeout_Set_Changed += value; }
+            remove { _IFast_Timeout_Set_Changed -= value; }
         }
 
         public event EventHandler Topoff_Timeout_Set_Changed
         {
-            add { bh += value; }
-            remove { bh -= value; }
+            add { _Topoff_Timeout_Set_Changed += value; }
+            remove { _Topoff_Timeout_Set_Changed -= value; }
         }
 
         /// <summary>
@@ -188,9 +188,9 @@ namespace SM5418_CHG_CTL_REGS
 
             // The register is updated before subscribers are raised, so a handler that reads it
             // and writes it to the chip sees the new bit.
-            if (al != null)
+            if (_INT3_D3_MaskBit_Clicked != null)
             {
-                al(sender, e);
+                _INT3_D3_MaskBit_Clicked(sender, e);
             }
         }
 
@@ -206,9 +206,9 @@ namespace SM5418_CHG_CTL_REGS
                 SM5418_REGS.INT3_Mask_Register &= 0xFB;
             }
 
-            if (am != null)
+            if (_INT3_D2_MaskBit_Clicked != null)
             {
-                am(sender, e);
+                _INT3_D2_MaskBit_Clicked(sender, e);
             }
         }
 
@@ -224,9 +224,9 @@ namespace SM5418_CHG_CTL_REGS
                 SM5418_REGS.INT3_Mask_Register &= 0xFD;
             }
 
-            if (an != null)
+            if (_INT3_D1_MaskBit_Clicked != null)
             {
-                an(sender, e);
+                _INT3_D1_MaskBit_Clicked(sender, e);
             }
         }
 
@@ -242,9 +242,9 @@ namespace SM5418_CHG_CTL_REGS
                 SM5418_REGS.INT3_Mask_Register &= 0xFE;
             }
 
-            if (ao != null)
+            if (_INT3_D0_MaskBit_Clicked != null)
             {
-                ao(sender, e);
+                _INT3_D0_MaskBit_Clicked(sender, e);
             }
         }
 
@@ -264,9 +264,9 @@ namespace SM5418_CHG_CTL_REGS
                 Control_Register &= 0xBF;
             }
 
-            if (ap != null)
+            if (_Comparator_Enable_Clicked != null)
             {
-                ap(sender, e);
+                _Comparator_Enable_Clicked(sender, e);
             }
         }
 
@@ -285,9 +285,9 @@ namespace SM5418_CHG_CTL_REGS
                 Control_Register &= 0xF7;
             }
 
-            if (aq != null)
+            if (_Software_Reset_Clicked != null)
             {
-                aq(sender, e);
+                _Software_Reset_Clicked(sender, e);
             }
         }
 
@@ -302,9 +302,9 @@ namespace SM5418_CHG_CTL_REGS
                 Control_Register &= 0xFB;
             }
 
-            if (ar != null)
+            if (_Suspend_Clicked != null)
             {
-                ar(sender, e);
+                _Suspend_Clicked(sender, e);
             }
         }
 
@@ -319,9 +319,9 @@ namespace SM5418_CHG_CTL_REGS
                 Control_Register &= 0xFD;
             }
 
-            if (at != null)
+            if (_Charger_Enable_Clicked != null)
             {
-                at(sender, e);
+                _Charger_Enable_Clicked(sender, e);
             }
         }
 
@@ -336,9 +336,9 @@ namespace SM5418_CHG_CTL_REGS
                 Control_Register &= 0xFE;
             }
 
-            if (au != null)
+            if (_OTG_Boost_Enable_Clicked != null)
             {
-                au(sender, e);
+                _OTG_Boost_Enable_Clicked(sender, e);
             }
         }
 
@@ -356,9 +356,9 @@ namespace SM5418_CHG_CTL_REGS
             // responsible for turning that text into bits before writing to the chip.
             strVBUS_Current_Limit_Set = cbxVBUS_Ilimit.Text;
 
-            if (av != null)
+            if (_VBUS_ILimit_Changed != null)
             {
-                av(sender, e);
+                _VBUS_ILimit_Changed(sender, e);
             }
         }
 
@@ -379,9 +379,9 @@ namespace SM5418_CHG_CTL_REGS
                 Charger_Control1_Register &= 0xF7;
             }
 
-            if (aw != null)
+            if (_Autostop_Clicked != null)
             {
-                aw(sender, e);
+                _Autostop_Clicked(sender, e);
             }
         }
 
@@ -396,9 +396,9 @@ namespace SM5418_CHG_CTL_REGS
                 Charger_Control1_Register &= 0xFB;
             }
 
-            if (ax != null)
+            if (_AICL_Enable_Clicked != null)
             {
-                ax(sender, e);
+                _AICL_Enable_Clicked(sender, e);
             }
         }
 
@@ -412,9 +412,9 @@ namespace SM5418_CHG_CTL_REGS
             cbxCHG_CTL3_weakbatTH.Text = cb.SelectedItem.ToString();
             strWeak_Battery_Threshold_Set = cbxCHG_CTL3_weakbatTH.Text;
 
-            if (ay != null)
+            if (_Weak_Battery_Threshold_Changed != null)
             {
-                ay(sender, e);
+                _Weak_Battery_Threshold_Changed(sender, e);
             }
         }
 
@@ -424,9 +424,9 @@ namespace SM5418_CHG_CTL_REGS
             cbxCHG_CTL1_Iprecharge.Text = cb.SelectedItem.ToString();
             strIPrecharge_Set = cbxCHG_CTL1_Iprecharge.Text;
 
-            if (az != null)
+            if (_IPrecharge_Set_Changed != null)
             {
-                az(sender, e);
+                _IPrecharge_Set_Changed(sender, e);
             }
         }
 
@@ -436,9 +436,9 @@ namespace SM5418_CHG_CTL_REGS
             cbxCHG_CTL2_Ifast.Text = cb.SelectedItem.ToString();
             strIFast_Set = cbxCHG_CTL2_Ifast.Text;
 
-            if (ba != null)
+            if (_IFast_Set_Changed != null)
             {
-                ba(sender, e);
+                _IFast_Set_Changed(sender, e);
             }
         }
 
@@ -448,9 +448,9 @@ namespace SM5418_CHG_CTL_REGS
             cbxCHG_CTL3_vbatREG.Text = cb.SelectedItem.ToString();
             strBattery_Voltage_Set = cbxCHG_CTL3_vbatREG.Text;
 
-            if (bb != null)
+            if (_Battery_Voltage_Set_Changed != null)
             {
-                bb(sender, e);
+                _Battery_Voltage_Set_Changed(sender, e);
             }
         }
 
@@ -460,9 +460,9 @@ namespace SM5418_CHG_CTL_REGS
             cbxCHG_CTL4_Itopoff.Text = cb.SelectedItem.ToString();
             strITopoff_Set = cbxCHG_CTL4_Itopoff.Text;
 
-            if (bc != null)
+            if (_ITopoff_Set_Changed != null)
             {
-                bc(sender, e);
+                _ITopoff_Set_Changed(sender, e);
             }
         }
 
@@ -472,9 +472,9 @@ namespace SM5418_CHG_CTL_REGS
             cbxCHG_CTL4_disILIMIT.Text = cb.SelectedItem.ToString();
             strDischarge_Current_Limit_Set = cbxCHG_CTL4_disILIMIT.Text;
 
-            if (bd != null)
+            if (_IDischarge_Set_Changed != null)
             {
-                bd(sender, e);
+                _IDischarge_Set_Changed(sender, e);
             }
         }
 
@@ -484,9 +484,9 @@ namespace SM5418_CHG_CTL_REGS
             cbxCHG_CTL5_otgVOUT.Text = cb.SelectedItem.ToString();
             strOTG_Voltage_Set = cbxCHG_CTL5_otgVOUT.Text;
 
-            if (be != null)
+            if (_OTG_Voltage_Set_Changed != null)
             {
-                be(sender, e);
+                _OTG_Voltage_Set_Changed(sender, e);
             }
         }
 
@@ -496,9 +496,9 @@ namespace SM5418_CHG_CTL_REGS
             cbxCHG_CTL1_aiclTH.Text = cb.SelectedItem.ToString();
             strAICL_Threshold = cbxCHG_CTL1_aiclTH.Text;
 
-            if (bf != null)
+            if (_AICL_Threshold_Changed != null)
             {
-                bf(sender, e);
+                _AICL_Threshold_Changed(sender, e);
             }
         }
 
@@ -508,9 +508,9 @@ namespace SM5418_CHG_CTL_REGS
             cbxCHG_CTL5_ifastTO.Text = cb.SelectedItem.ToString();
             strIFast_Timeout_Set = cbxCHG_CTL5_ifastTO.Text;
 
-            if (bg != null)
+            if (_IFast_Timeout_Set_Changed != null)
             {
-                bg(sender, e);
+                _IFast_Timeout_Set_Changed(sender, e);
             }
         }
 
@@ -520,9 +520,9 @@ namespace SM5418_CHG_CTL_REGS
             cbxCHG_CTL5_topoffTO.Text = cb.SelectedItem.ToString();
             strTopoff_Timeout_Set = cbxCHG_CTL5_topoffTO.Text;
 
-            if (bh != null)
+            if (_Topoff_Timeout_Set_Changed != null)
             {
-                bh(sender, e);
+                _Topoff_Timeout_Set_Changed(sender, e);
             }
         }
 
