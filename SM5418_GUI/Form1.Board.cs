@@ -21,7 +21,6 @@ namespace SM5418_GUI
         {
             UInt16 i;
             UInt16 CSA_Reading;
-            int Counter = 0x10000000;
             DataReady = false; //Reset for next callback
 
             try
@@ -37,15 +36,10 @@ namespace SM5418_GUI
                 OutputBuffer[7] = 0;
                 OutputBuffer[8] = 0;
                 this.usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
-                // Waits as Get_Charger does: a board that never answers ends in a timeout message,
-                // and the reply switch below is skipped.
-                while ((DataReady == false) && (Counter > 0))
+                // A board that never answers ends in a timeout message, and the reply switch below
+                // is skipped.
+                if (!AwaitReply())
                 {
-                    Counter--;
-                }
-                if (Counter == 0)
-                {
-                    MessageBox.Show("I2C Connection Timeout!");
                     return;
                 }
                 // The reply's first byte echoes the command that was sent. That is how the reply
@@ -206,12 +200,30 @@ namespace SM5418_GUI
         }
 
         /// <summary>
+        /// Waits as Get_Charger does: spins until the receive handler sets DataReady, for at most
+        /// 0x10000000 turns. A board that never answers ends in a timeout message and false.
+        /// </summary>
+        private bool AwaitReply()
+        {
+            int Counter = 0x10000000;
+            while ((DataReady == false) && (Counter > 0))
+            {
+                Counter--;
+            }
+            if (Counter == 0)
+            {
+                MessageBox.Show("I2C Connection Timeout!");
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Command 129 writes one data byte to a charger register. The reply content is not
         /// inspected. Only its arrival is awaited.
         /// </summary>
         public void Send_Charger(byte Address, byte Register, byte Data)
         {
-            int Counter = 0x10000000;
             DataReady = false; //Reset for next callback
 
             try
@@ -225,14 +237,7 @@ namespace SM5418_GUI
                 OutputBuffer[7] = 0;
                 OutputBuffer[8] = 0;
                 this.usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
-                while ((DataReady == false) && (Counter > 0))
-                {
-                    Counter--;
-                }
-                if (Counter == 0)
-                {
-                    MessageBox.Show("I2C Connection Timeout!");
-                }
+                AwaitReply();
                 DataReady = false; //Reset for next callback
             }
             catch (Exception err)
@@ -349,7 +354,6 @@ namespace SM5418_GUI
         /// </summary>
         public void Set_CSA_CFG(byte Address, ushort Data)
         {
-            int Counter = 0x10000000;
             DataReady = false; //Reset for next callback
 
             try
@@ -363,14 +367,7 @@ namespace SM5418_GUI
                 OutputBuffer[7] = 0;
                 OutputBuffer[8] = 0;
                 this.usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
-                while ((DataReady == false) && (Counter > 0))
-                {
-                    Counter--;
-                }
-                if (Counter == 0)
-                {
-                    MessageBox.Show("I2C Connection Timeout!");
-                }
+                AwaitReply();
                 DataReady = false; //Reset for next callback
             }
             catch (Exception err)
@@ -384,7 +381,6 @@ namespace SM5418_GUI
         /// </summary>
         public void Set_CSA_CAL(byte Address, ushort Data)
         {
-            int Counter = 0x10000000;
             DataReady = false; //Reset for next callback
 
             try
@@ -398,14 +394,7 @@ namespace SM5418_GUI
                 OutputBuffer[7] = 0;
                 OutputBuffer[8] = 0;
                 this.usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
-                while ((DataReady == false) && (Counter > 0))
-                {
-                    Counter--;
-                }
-                if (Counter == 0)
-                {
-                    MessageBox.Show("I2C Connection Timeout!");
-                }
+                AwaitReply();
                 DataReady = false; //Reset for next callback
             }
             catch (Exception err)
@@ -514,7 +503,6 @@ namespace SM5418_GUI
         public double Measure(byte Channel, byte NumSamples)
         {
             double AmpValue = 0;
-            int Counter = 0x10000000;
             DataReady = false; //Reset for next callback
 
             try
@@ -528,15 +516,7 @@ namespace SM5418_GUI
                 OutputBuffer[7] = 0;
                 OutputBuffer[8] = 0;
                 this.usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
-                while ((DataReady == false) && (Counter > 0))
-                {
-                    Counter--;
-                }
-                if (Counter == 0)
-                {
-                    MessageBox.Show("I2C Connection Timeout!");
-                }
-                else if (InputBuffer[0] == 16)
+                if (AwaitReply() && InputBuffer[0] == 16)
                 {
                     UInt16 CSA_Reading = (UInt16)((InputBuffer[2] * 256) + InputBuffer[3]);
                     AmpValue = Word2dblVolts(CSA_Reading);
