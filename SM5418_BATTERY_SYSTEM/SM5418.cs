@@ -1340,7 +1340,7 @@ namespace SM5418_BATTERY_SYSTEM
         {
             get
             {
-                return (Discharge_Current_Limit_Set == 0 ? 0.0 : Math.Round((Discharge_Current_Limit_Set * 0.5 + 1.5), 3, MidpointRounding.AwayFromZero)).ToString("0.0",
+                return dblDischarge_Current_Limit_Set.ToString("0.0",
                     System.Globalization.CultureInfo.InvariantCulture);
             }
             set
@@ -1452,7 +1452,7 @@ namespace SM5418_BATTERY_SYSTEM
         {
             get
             {
-                return (IFast_Timeout_Set == 3 ? 0.0 : Math.Round((IFast_Timeout_Set * 1.0 + 3.5), 3, MidpointRounding.AwayFromZero)).ToString("0.0",
+                return dblIFast_Timeout_Set.ToString("0.0",
                     System.Globalization.CultureInfo.InvariantCulture);
             }
             set
@@ -1500,7 +1500,7 @@ namespace SM5418_BATTERY_SYSTEM
         {
             get
             {
-                return (Topoff_Timeout_Set == 3 ? 45.0 : Math.Round(((Topoff_Timeout_Set * 10.0) + 10.0), 3, MidpointRounding.AwayFromZero)).ToString("0",
+                return dblTopoff_Timeout_Set.ToString("0",
                     System.Globalization.CultureInfo.InvariantCulture);
             }
             set
