@@ -320,10 +320,10 @@ namespace SM5418_GUI
                 Data = Get_CSA(0x44, 0x80);                                                 // Read voltage with the convert bit SET
                 // 1.25 mV per count. For example, a code of 400 gives 0.5 V, the threshold used
                 // below.
-                MVSYS = Data * 1.25 / 1000;                                         // Calculate Voltage
+                MVSYS = Data * 1.25 / 1000;                                                 // Calculate Voltage
 
                 Data = Get_CSA(0x44, 0x84);                                                 // Read voltage with the convert bit SET
-                MVIN = Data * 1.25 / 1000;                                          // Calculate Voltage
+                MVIN = Data * 1.25 / 1000;                                                  // Calculate Voltage
 
 
                 // Both readings must be above 0.5 V. Otherwise nothing is written to the chip and
@@ -607,7 +607,7 @@ namespace SM5418_GUI
                 // =======================================
                 Data = Get_CSA(0x44, 0x84);                                                 // Read voltage with the convert bit SET
                 // 1.25 mV per count, the same scale as the charge readings.
-                MVBAT = Data * 1.25 / 1000;                                         // Calculate Voltage
+                MVBAT = Data * 1.25 / 1000;                                                 // Calculate Voltage
 
 
                 if ( MVBAT > 0.5 )
